@@ -349,7 +349,7 @@ namespace Allemex.Odpady
     public string Flaga_WyslanoDeklaracjePCC_Opis
     {
       // Always returns null. Only the member name exists for bindings that look it up.
-      get => (string) null;
+      get => null;
     }
 
     [DisplayName("UUID")]
@@ -456,15 +456,15 @@ namespace Allemex.Odpady
     public Stream downloadFromUrl(string url)
     {
       if (string.IsNullOrEmpty(url))
-        return (Stream) null;
+        return null;
       try
       {
         using (System.Net.WebClient webClient = new System.Net.WebClient())
-          return (Stream) new MemoryStream(webClient.DownloadData(url));
+          return new MemoryStream(webClient.DownloadData(url));
       }
       catch (System.Net.WebException)
       {
-        return (Stream) null;
+        return null;
       }
     }
 
@@ -485,7 +485,7 @@ namespace Allemex.Odpady
     {
       if (this.KEO <= 0)
         return "";
-      return this.Session.GetObjectByKey<xKEO_BDO>((object) this.KEO)?.Status ?? "";
+      return this.Session.GetObjectByKey<xKEO_BDO>(this.KEO)?.Status ?? "";
     }
 
     /// <summary>
@@ -667,7 +667,7 @@ namespace Allemex.Odpady
       }
       if (this.KEO <= 0)
         return true;
-      xKEO_BDO xkeoBdo = this.Session.GetObjectByKey<xKEO_BDO>((object) this.KEO);
+      xKEO_BDO xkeoBdo = this.Session.GetObjectByKey<xKEO_BDO>(this.KEO);
       // Deletion is allowed when the KEO record is missing or its status is "Removed" or
       // "RemovedManualy". Any other status blocks it.
       if (xkeoBdo == null || !(xkeoBdo.Status != "Removed") || !(xkeoBdo.Status != "RemovedManualy"))
@@ -715,7 +715,7 @@ namespace Allemex.Odpady
     public static void Popraw()
     {
       xDokumenty2 xdokumenty2 = new xDokumenty2(StartupPath.nmdSession);
-      XPCollection collection = new XPCollection((Session) xdokumenty2, typeof (xFPOM));
+      XPCollection collection = new XPCollection(xdokumenty2, typeof (xFPOM));
       int count = collection.Count;
       foreach (xFPOM firma in collection)
       {
@@ -748,7 +748,7 @@ namespace Allemex.Odpady
     public static void PoprawUUID()
     {
       xDokumenty2 xdokumenty2 = new xDokumenty2(StartupPath.nmdSession);
-      XPCollection collection = new XPCollection((Session) xdokumenty2, typeof (xFPOM));
+      XPCollection collection = new XPCollection(xdokumenty2, typeof (xFPOM));
       int count = collection.Count;
       foreach (xFPOM xfpom in collection)
       {
@@ -765,7 +765,7 @@ namespace Allemex.Odpady
     public static bool CzyIstnieje(Session sesja, string Numer, DateTime DataWystawienia)
     {
       bool flag = false;
-      using (XPCollection xpCollection = new XPCollection((Session) sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>((Expression<Func<xFPOM, bool>>) (d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year))))
+      using (XPCollection xpCollection = new XPCollection(sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>((Expression<Func<xFPOM, bool>>) (d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year))))
       {
         if (xpCollection.Count > 0)
           flag = true;
@@ -903,18 +903,18 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       // Clears each line's binding filter so that every line is printed.
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       // Looks up the supplier in the list built just above. If the supplier is null, nothing was
       // added for it.
       model.Kontrahent = kontrahenci[this.Kontrahent];
@@ -927,10 +927,10 @@ namespace Allemex.Odpady
       model.EnableMarginsExemption = true;
       // This untyped collection is created on a new session over the shared data layer. It is
       // attached to the report only when it returns rows.
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.CreateDocument();
       if (podglad)
@@ -950,17 +950,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -969,10 +969,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.pCeckbox_Exemption.CausesValidation = false;
       model.pCeckbox_Exemption.Enabled = false;
@@ -989,17 +989,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1008,10 +1008,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.CreateDocument();
       model.ShowPreview();
@@ -1028,18 +1028,18 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) ObslugaModeli.PobierzStatus(this.Session));
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(ObslugaModeli.PobierzStatus(this.Session));
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1047,10 +1047,10 @@ namespace Allemex.Odpady
       model.Fhu = this.Firma.Tag.Contains("FHU");
       model.SkrotNazwyKontrahenta = this.Kontrahent.NazwaSkrocona;
       model.SkrtoNazwyFirmy = this.Firma.PCC3_NazwaSkrocona;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.CreateDocument();
       if (podglad)
@@ -1066,17 +1066,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1085,10 +1085,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       // Unlike Drukuj6, Drukuj7 and Drukuj9, this layout shows the exemption checkbox and leaves
       // the note empty.
@@ -1110,17 +1110,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1129,10 +1129,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.CreateDocument();
       if (podglad)
@@ -1187,17 +1187,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1206,10 +1206,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.pCeckbox_Exemption.CausesValidation = false;
       model.pCeckbox_Exemption.Enabled = false;
@@ -1226,17 +1226,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1245,10 +1245,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.pCeckbox_Exemption.CausesValidation = true;
       model.pCeckbox_Exemption.Enabled = true;
@@ -1268,17 +1268,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      model.BindingData.Add((object) this);
+      model.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      model.BindingDataExten.Add((object) kontrahenci);
-      model.BindingDataExtenGet.Add((object) kontrahenci);
-      model.Firma = (object) this.Firma;
+      model.BindingDataExten.Add(kontrahenci);
+      model.BindingDataExtenGet.Add(kontrahenci);
+      model.Firma = this.Firma;
       model.Kontrahent = kontrahenci[this.Kontrahent];
       model.Anulowany = this.Anulowany;
       model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1287,10 +1287,10 @@ namespace Allemex.Odpady
       model.SumaCalosci = this.WartoscOdpadow;
       model.IloscOdpowi = this.MasaOdpadow_Mg;
       model.EnableMarginsExemption = true;
-      using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+      using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
       {
         if (xpCollection.Count > 0)
-          model.BindingDataExtenGet.Add((object) xpCollection);
+          model.BindingDataExtenGet.Add(xpCollection);
       }
       model.pCeckbox_Exemption.CausesValidation = false;
       model.pCeckbox_Exemption.Enabled = false;
@@ -1328,7 +1328,7 @@ namespace Allemex.Odpady
           this.Drukuj_2014_1(Podglad);
           break;
         case 6:
-          if (!(this.Session.GetObjectByKey<xFormatWydrukow>((object) this.TypWydruku) is xFormatWydrukow objectByKey))
+          if (!(this.Session.GetObjectByKey<xFormatWydrukow>(this.TypWydruku) is xFormatWydrukow objectByKey))
             break;
           this.Drukuj_SzablonUzytkownika(Podglad, objectByKey.UUID);
           break;
@@ -1358,17 +1358,17 @@ namespace Allemex.Odpady
             {
               this.GetType()
             });
-            model.BindingData.Add((object) this);
+            model.BindingData.Add(this);
             foreach (xFPOMPozycja pozycje in this.Pozycje)
-              pozycje.BindingData.Filter = (IList) null;
+              pozycje.BindingData.Filter = null;
             Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
             if (this.Kontrahent != null)
               kontrahenci.AddRecord(this.Kontrahent);
             if (this.Firma != null)
               kontrahenci.AddRecord(this.Firma);
-            model.BindingDataExten.Add((object) kontrahenci);
-            model.BindingDataExtenGet.Add((object) kontrahenci);
-            model.Firma = (object) this.Firma;
+            model.BindingDataExten.Add(kontrahenci);
+            model.BindingDataExtenGet.Add(kontrahenci);
+            model.Firma = this.Firma;
             model.Kontrahent = kontrahenci[this.Kontrahent];
             model.Anulowany = this.Anulowany;
             model.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1377,10 +1377,10 @@ namespace Allemex.Odpady
             model.SumaCalosci = this.WartoscOdpadow;
             model.IloscOdpowi = this.MasaOdpadow_Mg;
             model.EnableMarginsExemption = true;
-            using (XPCollection xpCollection = new XPCollection((Session) new Session(StartupPath.nmdSession.DataLayer)))
+            using (XPCollection xpCollection = new XPCollection(new Session(StartupPath.nmdSession.DataLayer)))
             {
               if (xpCollection.Count > 0)
-                model.BindingDataExtenGet.Add((object) xpCollection);
+                model.BindingDataExtenGet.Add(xpCollection);
             }
             model.CreateDocument();
             if (Podglad)
@@ -1401,7 +1401,7 @@ namespace Allemex.Odpady
     /// </summary>
     public void Drukuj_SzablonUzytkownika(bool Podglad, string UUID)
     {
-      XPCollection xpCollection = new XPCollection((Session) this.Session, typeof (xKontrolaWydrukow));
+      XPCollection xpCollection = new XPCollection(this.Session, typeof (xKontrolaWydrukow));
       xpCollection.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
       if (xpCollection.Count == 0 || xpCollection.Count != 1)
         return;
@@ -1414,17 +1414,17 @@ namespace Allemex.Odpady
       {
         this.GetType()
       });
-      inna2022.BindingData.Add((object) this);
+      inna2022.BindingData.Add(this);
       foreach (xFPOMPozycja pozycje in this.Pozycje)
-        pozycje.BindingData.Filter = (IList) null;
+        pozycje.BindingData.Filter = null;
       Allemex.Dodatki.Kontrahenci kontrahenci = new Allemex.Dodatki.Kontrahenci(false, true, false);
       if (this.Kontrahent != null)
         kontrahenci.AddRecord(this.Kontrahent);
       if (this.Firma != null)
         kontrahenci.AddRecord(this.Firma);
-      inna2022.BindingDataExten.Add((object) kontrahenci);
-      inna2022.BindingDataExtenGet.Add((object) kontrahenci);
-      inna2022.Firma = (object) this.Firma;
+      inna2022.BindingDataExten.Add(kontrahenci);
+      inna2022.BindingDataExtenGet.Add(kontrahenci);
+      inna2022.Firma = this.Firma;
       inna2022.Kontrahent = kontrahenci[this.Kontrahent];
       inna2022.Anulowany = this.Anulowany;
       inna2022.Wystawil = ObslugaModeli.PobierzWystawil(this.Session);
@@ -1433,11 +1433,11 @@ namespace Allemex.Odpady
       inna2022.SumaCalosci = this.WartoscOdpadow;
       inna2022.IloscOdpowi = this.MasaOdpadow_Mg;
       inna2022.EnableMarginsExemption = true;
-      using (XPCollection xpCollection1 = new XPCollection((Session) this.Session, typeof (xKontrolaWydrukow)))
+      using (XPCollection xpCollection1 = new XPCollection(this.Session, typeof (xKontrolaWydrukow)))
       {
         xpCollection1.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
         if (xpCollection1.Count > 0)
-          inna2022.BindingDataExtenGet.Add((object) this.Session.GetGCRecord(((xKontrolaWydrukow) xpCollection1[0]).GCRecord));
+          inna2022.BindingDataExtenGet.Add(this.Session.GetGCRecord(((xKontrolaWydrukow) xpCollection1[0]).GCRecord));
       }
       inna2022.UUID_Magazynu = result.UUID;
       // The template is loaded from the downloaded stream before Initialize and CreateDocument, so
