@@ -508,11 +508,11 @@ namespace Allemex.Odpady
       }
       if (usuniete.Count > 0)
       {
-        int num = (int) iMessageBox.Show("Usunięto pozycje z nieaktywnymi towarami: " + string.Join(", ", usuniete));
+        iMessageBox.Show("Usunięto pozycje z nieaktywnymi towarami: " + string.Join(", ", usuniete));
       }
       if (this.Pozycje.Count == 0)
       {
-        int num = (int) iMessageBox.Show("Brak pozycji dokumentu.");
+        iMessageBox.Show("Brak pozycji dokumentu.");
         return false;
       }
       return true;
@@ -631,7 +631,7 @@ namespace Allemex.Odpady
       // empty value is kept.
       if (this.UUID_Oddzialu == null || this.UUID_Oddzialu == "")
       {
-        int num = (int) iMessageBox.Show("--- UWAGA --- Brak definicji UUID Odzdiału dla serii i typu dokumentu.");
+        iMessageBox.Show("--- UWAGA --- Brak definicji UUID Odzdiału dla serii i typu dokumentu.");
       }
       this.WartoscOdpadow = 0.0M;
       foreach (xFPOMPozycja pozycje in this.Pozycje)
@@ -657,12 +657,12 @@ namespace Allemex.Odpady
     {
       if (this.Anulowany)
       {
-        int num = (int) iMessageBox.Show("Dokument anulowany.");
+        iMessageBox.Show("Dokument anulowany.");
         return false;
       }
       if (!this.Bufor)
       {
-        int num = (int) iMessageBox.Show("Dokument jest zaksięgowany.");
+        iMessageBox.Show("Dokument jest zaksięgowany.");
         return false;
       }
       if (this.KEO <= 0)
@@ -672,7 +672,7 @@ namespace Allemex.Odpady
       // "RemovedManualy". Any other status blocks it.
       if (xkeoBdo == null || !(xkeoBdo.Status != "Removed") || !(xkeoBdo.Status != "RemovedManualy"))
         return true;
-      int num1 = (int) iMessageBox.Show("Dokument ze statusem " + xkeoBdo.Status + " nie może zostać usunięty.");
+      iMessageBox.Show("Dokument ze statusem " + xkeoBdo.Status + " nie może zostać usunięty.");
       return false;
     }
 
@@ -686,7 +686,7 @@ namespace Allemex.Odpady
         return false;
       if (!this.Bufor)
       {
-        int num = (int) iMessageBox.Show("Can not remove fiscalized documnet.");
+        iMessageBox.Show("Can not remove fiscalized documnet.");
         return false;
       }
       try
@@ -701,7 +701,7 @@ namespace Allemex.Odpady
       }
       catch (Exception ex)
       {
-        int num = (int) iMessageBox.Show(ex.ToString());
+        iMessageBox.Show(ex.ToString());
         this.Session.RollbackTransaction();
         return false;
       }
@@ -782,12 +782,12 @@ namespace Allemex.Odpady
     {
       if (this.Pozycje.Count == 0)
       {
-        int num = (int) iMessageBox.Show("Brak pozycji dokumentu.");
+        iMessageBox.Show("Brak pozycji dokumentu.");
         return false;
       }
       if (this.Kontrahent == null)
       {
-        int num = (int) iMessageBox.Show("Brak kontrahenta.");
+        iMessageBox.Show("Brak kontrahenta.");
         return false;
       }
       // A null number becomes an empty string here, so the length check below covers null, empty
@@ -795,7 +795,7 @@ namespace Allemex.Odpady
       this.Numer = (this.Numer ?? "").Trim();
       if (this.Numer.Length == 0)
       {
-        int num = (int) iMessageBox.Show("Brak numeru dokumentu.");
+        iMessageBox.Show("Brak numeru dokumentu.");
         return false;
       }
       if (!this.UsunPozycjeZNieaktywnyx())
@@ -831,7 +831,7 @@ namespace Allemex.Odpady
       }
       catch (Exception ex)
       {
-        int num = (int) iMessageBox.Show(ex.ToString());
+        iMessageBox.Show(ex.ToString());
         return false;
       }
       return true;
@@ -1162,7 +1162,7 @@ namespace Allemex.Odpady
       Allemex.Dodatki.ViewModel.Blad_ViewModel blad_ViewModel = PCC_Interaction.GetTokenErr();
       if (blad_ViewModel.ErrorMessage.Length > 0)
       {
-        int num1 = (int) iMessageBox.Show(blad_ViewModel.ErrorMessage);
+        iMessageBox.Show(blad_ViewModel.ErrorMessage);
       }
       else
       {
@@ -1171,11 +1171,11 @@ namespace Allemex.Odpady
         {
           this.Flaga_ZaplaconoPCC = true;
           this.Save();
-          int num3 = (int) iMessageBox.Show("Aktualizacja PCC pomyślna");
+          iMessageBox.Show("Aktualizacja PCC pomyślna");
         }
         else
         {
-          int num2 = (int) iMessageBox.Show("Nie udalo się dokonać aktualizacji PCC");
+          iMessageBox.Show("Nie udalo się dokonać aktualizacji PCC");
         }
       }
     }
@@ -1344,7 +1344,7 @@ namespace Allemex.Odpady
       Magazyn magazyn = this.Magazyn;
       if (magazyn == null)
       {
-        int num = (int) iMessageBox.Show("Brak magazynu");
+        iMessageBox.Show("Brak magazynu");
       }
       else
       {
