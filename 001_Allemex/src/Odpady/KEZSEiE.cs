@@ -53,7 +53,7 @@ namespace Allemex.Odpady
         /// Converts kilograms to tonnes (Mg); 2500 kg gives 2.5. Computed on every read, with no
         /// setter.
         /// </summary>
-        public decimal Przyjecie_Zbierajacy_Masa_Mg { get => (decimal)(Przyjecie_Zbierajacy_Masa / (decimal)1000.0); }
+        public decimal Przyjecie_Zbierajacy_Masa_Mg { get => Przyjecie_Zbierajacy_Masa / (decimal)1000.0; }
 
         string fPrzyjecie_Zbierajacy_Masa_Mg_Format;
         /// <summary>
@@ -83,7 +83,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Kilograms to tonnes; 750 kg gives 0.75.
         /// </summary>
-        public decimal Przyjecie_Uzytkownik_Masa_Mg { get => (decimal)(Przyjecie_Uzytkownik_Masa / (decimal)1000.0); }
+        public decimal Przyjecie_Uzytkownik_Masa_Mg { get => Przyjecie_Uzytkownik_Masa / (decimal)1000.0; }
 
         string fPrzyjecie_Uzytkownik_Masa_Mg_Format;
         public string Przyjecie_Uzytkownik_Masa_Mg_Format
@@ -109,7 +109,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Kilograms to tonnes; 12345 kg gives 12.345.
         /// </summary>
-        public decimal Przekazanie_Masa_Mg { get => (decimal)(Przekazanie_Masa / (decimal)1000.0); }
+        public decimal Przekazanie_Masa_Mg { get => Przekazanie_Masa / (decimal)1000.0; }
 
         string fPrzekazanie_Masa_Mg_Format;
         public string Przekazanie_Masa_Mg_Format
@@ -128,7 +128,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// Kilograms to tonnes; 1000 kg gives 1.
         /// </summary>
-        public decimal Przetwarzanie_Masa_Mg { get => (decimal)(Przetwarzanie_Masa / (decimal)1000.0); }
+        public decimal Przetwarzanie_Masa_Mg { get => Przetwarzanie_Masa / (decimal)1000.0; }
 
         string fPrzetwarzanie_Masa_Mg_Format;
         public string Przetwarzanie_Masa_Mg_Format

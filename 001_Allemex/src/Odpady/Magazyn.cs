@@ -289,7 +289,7 @@ namespace Allemex.Odpady
             Session session = new Session();
             XPCollection<Magazyn> xpCollection = GenerujListe(session,true);
             foreach (Magazyn magazyn in xpCollection)
-                Lista.Properties.Items.Add((object)magazyn.ToString());
+                Lista.Properties.Items.Add(magazyn.ToString());
             string Nazwa = PobierzNazwe(session, Magazyn);
             // If the list is still empty, the null name goes on to ListeWybierz.
             if (string.IsNullOrEmpty(Nazwa) && Lista.Properties.Items.Count > 0)

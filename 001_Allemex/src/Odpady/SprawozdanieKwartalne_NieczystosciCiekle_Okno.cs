@@ -163,7 +163,7 @@ namespace Allemex.Odpady
       {
         get
         {
-          return (string) null;
+          return null;
         }
         set
         {
@@ -190,7 +190,7 @@ namespace Allemex.Odpady
       {
         get
         {
-          return (string) null;
+          return null;
         }
         set
         {

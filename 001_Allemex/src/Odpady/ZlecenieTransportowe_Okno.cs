@@ -97,14 +97,14 @@ namespace Allemex.Odpady {
       xModel.WidokListy_Zlecenia_StanDanych = StanWidoku.ToArray();
       xModel.Kierowca = Kierowca.Text;
       xModel.Dodatkowe = Dodatkowe.Text;
-      if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)0)) {
+      if (Przewoznik_Rodzaj.SelectedIndex.Equals(0)) {
         xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.Wlasny;
         xModel.Id_Przewoznik = Guid.Empty;
       }
-      else if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)1)) {
+      else if (Przewoznik_Rodzaj.SelectedIndex.Equals(1)) {
         xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.Firma;
       }
-      else if (Przewoznik_Rodzaj.SelectedIndex.Equals((int)2)) {
+      else if (Przewoznik_Rodzaj.SelectedIndex.Equals(2)) {
         xModel.Przewoznik_Rodzaj = (int)ZlecenieTransportowe.Rodzaj_Przewoznika.BrakPrzewoznika;
         xModel.Id_Przewoznik = Guid.Empty;
       }

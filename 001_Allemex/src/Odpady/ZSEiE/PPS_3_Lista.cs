@@ -814,7 +814,7 @@ public class PPS_3_Lista : dsXtraForm
     this.WidokListy.OptionsSelection.MultiSelect = true;
     this.WidokListy.OptionsView.ColumnAutoWidth = false;
     this.WidokListy.OptionsView.ShowGroupPanel = false;
-    this.WidokListy.Tag = (object) "PPS_3_Lista";
+    this.WidokListy.Tag = "PPS_3_Lista";
     this.WidokListy.CustomColumnSort += new DevExpress.XtraGrid.Views.Base.CustomColumnSortEventHandler(this.WidokListy_CustomColumnSort);
     this.WidokListy.DoubleClick += new EventHandler(this.WidokListy_DoubleClick);
     this.WidokListy.PopupMenuShowing += new PopupMenuShowingEventHandler(this.WidokListy_PopupMenuShowing);
