@@ -12,7 +12,7 @@ namespace Allemex.Odpady
         /// the form. Every handler reads or writes it directly, so it must not be null by the time
         /// Shown fires.
         /// </summary>
-        private Budowa niv;
+        private Budowa _Budowa;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -94,17 +94,17 @@ namespace Allemex.Odpady
         }
         public Budowa Budowa
         {
-            get => niv;
-            set => niv = value;
+            get => _Budowa;
+            set => _Budowa = value;
         }
         /// <summary>
-        /// Values are written into niv before DialogResult is set, so a caller that sees OK already
+        /// Values are written into _Budowa before DialogResult is set, so a caller that sees OK already
         /// holds the edited fields. Cancel closes through the button's DialogResult and never
         /// reaches ZapiszDane.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-            ZapiszDane(niv);
+            ZapiszDane(_Budowa);
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
@@ -114,16 +114,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void BudowaOkno_Shown(object sender, EventArgs e)
         {
-            Wczytaj(niv);
+            Wczytaj(_Budowa);
             // Only the exact XPO type name "xBudowa" gets the "add" title. Any other name,
             // including "Budowa", gets the "modify" title with the object's Id.
-            if (niv.XPObjectType.ObjectTypeName.Equals("xBudowa"))
+            if (_Budowa.XPObjectType.ObjectTypeName.Equals("xBudowa"))
             {
                 this.Text = "Dodawanie nowej budowy";
             }
             else
             {
-                this.Text = "Modyfikacja budowy z ID= " + Convert.ToString(niv.Id);
+                this.Text = "Modyfikacja budowy z ID= " + Convert.ToString(_Budowa.Id);
             }
         }
         /// <summary>
@@ -133,25 +133,25 @@ namespace Allemex.Odpady
         /// </summary>
         private void Link_WybierzOddzial_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            Allemex.Kontrahenci.DefinicjaOddzialu oddzial = niv.Oddzial;
+            Allemex.Kontrahenci.DefinicjaOddzialu oddzial = _Budowa.Oddzial;
             NazwaOddzialu.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Kontrahenci.DefinicjaOddzialu),NazwaOddzialu.EditValue, ref oddzial);
-            niv.Oddzial = oddzial;
+            _Budowa.Oddzial = oddzial;
         }
 
         private void Link_WybierzSerieKEO_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             // KEO and KPO series are picked from the same SeriaDokumentow dictionary with the same
             // "Symbol" and "Opis" arguments. They differ only in which field receives the choice.
-            xKEO_SeriaDokumentow seriaKEO = niv.KEO_SeriaNumeracji;
+            xKEO_SeriaDokumentow seriaKEO = _Budowa.KEO_SeriaNumeracji;
             SeriaKEO_Opis.EditValue = Obsluga.WyborSlownika(typeof(xKEO_SeriaDokumentow), SeriaKEO_Opis.EditValue, ref seriaKEO, SeriaKEO_Opis.EditValue, "Seria", "Nazwa");
-            niv.KEO_SeriaNumeracji = seriaKEO;
+            _Budowa.KEO_SeriaNumeracji = seriaKEO;
         }
 
         private void Link_WybierzSerieKPO_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            xKPO_SeriaDokumentow seriaKPO = niv.Session.GetObjectByKey<xKPO_SeriaDokumentow>(niv.IdSerii_KPO);
+            xKPO_SeriaDokumentow seriaKPO = _Budowa.Session.GetObjectByKey<xKPO_SeriaDokumentow>(_Budowa.IdSerii_KPO);
             SeriaKPO_Opis.EditValue = Obsluga.WyborSlownika(typeof(xKPO_SeriaDokumentow), SeriaKPO_Opis.EditValue, ref seriaKPO, SeriaKPO_Opis.EditValue, "Przyjecia_Seria", "Nazwa");
-            niv.IdSerii_KPO = seriaKPO == null ? 0 : seriaKPO.Id;
+            _Budowa.IdSerii_KPO = seriaKPO == null ? 0 : seriaKPO.Id;
         }
         private void Przycisk_Pomoc_Click(object sender, EventArgs e)
         {
@@ -173,10 +173,10 @@ namespace Allemex.Odpady
         private void Link_WybierzWojewodztwo_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
             // The voivodeship is chosen only from the dictionary. The text box is read-only, and
-            // the pick is written into niv at once by ref.
-            string wojewodztwo = niv.Wojewodztwo;
+            // the pick is written into _Budowa at once by ref.
+            string wojewodztwo = _Budowa.Wojewodztwo;
             Wojewodztwo.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Dodatki.Slowniki.Wojewodztwo), Wojewodztwo.EditValue, ref wojewodztwo);
-            niv.Wojewodztwo = wojewodztwo;
+            _Budowa.Wojewodztwo = wojewodztwo;
         }
 
         /// <summary>

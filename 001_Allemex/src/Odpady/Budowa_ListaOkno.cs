@@ -18,7 +18,7 @@ namespace Allemex.Odpady
         /// The model whose Session is used to create, delete and save sites. It must be assigned
         /// through xModel before the window is shown.
         /// </summary>
-        private Budowa niw;
+        private Budowa _xModel;
         /// <summary>
         /// Set only by the OK button and cleared on Shown. FormClosing saves only when it is true,
         /// so closing with Cancel or the title bar skips that final save.
@@ -77,8 +77,8 @@ namespace Allemex.Odpady
         }
         public Budowa xModel
         {
-            get => niw;
-            set => niw = value;
+            get => _xModel;
+            set => _xModel = value;
         }
         /// <summary>
         /// Blocks until the window closes and returns true whatever the dialog result was.
@@ -93,7 +93,7 @@ namespace Allemex.Odpady
         {
             try
             {
-                Wczytaj(niw);
+                Wczytaj(_xModel);
                 WidokListy.RefreshData();
                 // Focus goes to the auto-filter row so the user can type a filter immediately.
                 WidokListy.FocusedRowHandle = GridControl.AutoFilterRowHandle;
@@ -110,18 +110,18 @@ namespace Allemex.Odpady
         }
         private void Przycisk_Dodaj_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The new site is created in niw's session, the same session that later Zapisz and
+            // The new site is created in _xModel's session, the same session that later Zapisz and
             // Delete calls work on.
-            Budowa budowa = new Budowa(niw.Session);
+            Budowa budowa = new Budowa(_xModel.Session);
             BudowaOkno oknowyb = new BudowaOkno() { Budowa = budowa };
             if (oknowyb.ShowDialog() == DialogResult.OK)
             {
                 // The settings object is attached only when the type name is exactly "Budowa".
                 // Like modify and delete, adding saves straight after OK.
                 if (budowa.XPObjectType.ObjectTypeName.Equals("Budowa"))
-                    budowa.Ustawienia = new Budowa_Ustawienia(niw.Session);
+                    budowa.Ustawienia = new Budowa_Ustawienia(_xModel.Session);
                 Dane.Add(budowa);
-                Zapisz(niw);
+                Zapisz(_xModel);
                 WidokListy.RefreshData();
                 WidokListy.FocusedRowHandle = GridControl.AutoFilterRowHandle;
             }
@@ -129,7 +129,7 @@ namespace Allemex.Odpady
         private void Budowa_ListaOkno_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (Zapisuj)
-                Zapisz(niw);
+                Zapisz(_xModel);
         }
         private void PrzyciskOdswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -157,7 +157,7 @@ namespace Allemex.Odpady
             {
                 // Saved straight after OK, so the edit persists even if the list window is later
                 // closed without its own OK.
-                Zapisz(niw);
+                Zapisz(_xModel);
                 WidokListy.RefreshData();
                 WidokListy.FocusedRowHandle = GridControl.AutoFilterRowHandle;
             }
@@ -172,7 +172,7 @@ namespace Allemex.Odpady
             // Set before Close so that FormClosing sees it and runs the save.
             Zapisuj = true;
             // Runs before Close, so it happens before the FormClosing save.
-            Obsluga.StanFAJ(ref niw.AJ, niw, true);
+            Obsluga.StanFAJ(ref _xModel.AJ, _xModel, true);
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -193,10 +193,10 @@ namespace Allemex.Odpady
                 Komunikaty.Informacja(Komunikaty.Slownik_BrakZaznaczonegoElementu);
                 return;
             }
-            // Deleted through niw's session and saved immediately, without waiting for the window
+            // Deleted through _xModel's session and saved immediately, without waiting for the window
             // to close.
-            niw.Session.Delete(budowa);
-            Zapisz(niw);
+            _xModel.Session.Delete(budowa);
+            Zapisz(_xModel);
             WidokListy.RefreshData();
             WidokListy.FocusedRowHandle = GridControl.AutoFilterRowHandle;
         }

@@ -48,7 +48,7 @@ namespace Allemex.Odpady
         /// <summary>
         /// The record shown and edited; Load reads its Oid, so it must not be null.
         /// </summary>
-        private DPO nqu;
+        private DPO _xModel;
 
         
 
@@ -81,20 +81,20 @@ namespace Allemex.Odpady
 
             {
 
-                return nqu;
+                return _xModel;
             } 
 
             set 
 
             { 
 
-                nqu = value;
+                _xModel = value;
 
             }
         
         }
 
-        private DevExpress.Xpo.UnitOfWork nqv;
+        private DevExpress.Xpo.UnitOfWork _Sesja;
 
         /// <summary>
         /// Unit of work behind every query, new object, deletion and commit made by the form; it
@@ -108,14 +108,14 @@ namespace Allemex.Odpady
 
             {
 
-                return nqv;
+                return _Sesja;
             } 
         
             set
 
             {
 
-                nqv=value;
+                _Sesja=value;
             }
         
         }
@@ -129,7 +129,7 @@ namespace Allemex.Odpady
             // Rows with the same year, number and series are counted. The record being edited
             // matches itself, so only more than one match blocks the save. int.Parse throws on an
             // empty or non-numeric year or number.
-            var nums = (from key in this.nqv.Query<DPO>()
+            var nums = (from key in this._Sesja.Query<DPO>()
 
                         where ((key.Rok == int.Parse(this.rok.EditValue.ToString()).ToString()) && (key.Numer == int.Parse(this.numer.EditValue.ToString()).ToString()) && (this.cmbSeria.Text == key.KodSeria))
 
@@ -158,11 +158,11 @@ namespace Allemex.Odpady
                 // changes, including a Delete made in PrzyciskUsun_Click. The purge then removes
                 // rows that XPO has only marked as deleted, so it has to follow the commit to
                 // catch that deletion.
-                nqu.Save();
+                _xModel.Save();
 
-                nqv.CommitChanges();
+                _Sesja.CommitChanges();
 
-                nqv.PurgeDeletedObjects();
+                _Sesja.PurgeDeletedObjects();
             
 
                 this.Close();
@@ -172,7 +172,7 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Fills the form from nqu when it is an existing record, otherwise prepares a new one. nqu
+        /// Fills the form from _xModel when it is an existing record, otherwise prepares a new one. _xModel
         /// and Sesja must be set before the form loads, and the enterer editor must already hold a
         /// value, because its EditValue is read with ToString.
         /// </summary>
@@ -201,15 +201,15 @@ namespace Allemex.Odpady
 
             // Records whose Oid differs from Guid.Empty are loaded into the editors; any other
             // goes to the branch that sets up a new record.
-            if (!nqu.Oid.Equals(Guid.Empty))
+            if (!_xModel.Oid.Equals(Guid.Empty))
 
             {
 
-                this.Kontrahent_Szukaj.Text = nqu.KOntrahentKod;
+                this.Kontrahent_Szukaj.Text = _xModel.KOntrahentKod;
 
                 // A contractor with a filled InfoFormatka fixes the contractor, so the search
                 // field, its container and the pick link are disabled.
-                if ((nqu.Kontrahent != null) && (!string.IsNullOrEmpty(nqu.Kontrahent.InfoFormatka)))
+                if ((_xModel.Kontrahent != null) && (!string.IsNullOrEmpty(_xModel.Kontrahent.InfoFormatka)))
                 
                 {
 
@@ -224,14 +224,14 @@ namespace Allemex.Odpady
                     {
 
                         this.Kontrahenta_Info.RtfText = "";
-                        this.Kontrahenta_Info.RtfText = nqu.Kontrahent.InfoFormatka;
+                        this.Kontrahenta_Info.RtfText = _xModel.Kontrahent.InfoFormatka;
 
                     }
 
                     catch( Exception xe)
                     {
                         this.Kontrahenta_Info.Text = "";
-                        this.Kontrahenta_Info.Text = nqu.Kontrahent.InfoFormatka;
+                        this.Kontrahenta_Info.Text = _xModel.Kontrahent.InfoFormatka;
                     }
 
                     Kontrahent_Szukaj.Enabled = false;
@@ -242,84 +242,84 @@ namespace Allemex.Odpady
 
 
 
-                this.data_wystawienia.EditValue = nqu.DataWystawienia;
+                this.data_wystawienia.EditValue = _xModel.DataWystawienia;
 
-                this.cmbSeria.EditValue = nqu.KodSeria;
+                this.cmbSeria.EditValue = _xModel.KodSeria;
 
-                this.numer.Text = string.Format("{0}", nqu.Numer);
+                this.numer.Text = string.Format("{0}", _xModel.Numer);
 
-                this.rok.Text = string.Format("{0}", nqu.Rok);
+                this.rok.Text = string.Format("{0}", _xModel.Rok);
 
-                this.Wielomaterialowe_Nazwa.Text = nqu.Wielomaterialowe_Nazwa ;
+                this.Wielomaterialowe_Nazwa.Text = _xModel.Wielomaterialowe_Nazwa ;
 
-                this.Wielomaterialowe_Przyjete.EditValue = nqu.Wielomaterialowe_Przyjete ;
+                this.Wielomaterialowe_Przyjete.EditValue = _xModel.Wielomaterialowe_Przyjete ;
 
-                this.Wielomaterialowe_RecyklingMaterialu.EditValue = nqu.Wielomaterialowe_RecyklingMaterialu ;
+                this.Wielomaterialowe_RecyklingMaterialu.EditValue = _xModel.Wielomaterialowe_RecyklingMaterialu ;
 
-                this.Wielomaterialowe_InneFormyRecyklingu.EditValue = nqu.Wielomaterialowe_InneFormyRecyklingu ;
+                this.Wielomaterialowe_InneFormyRecyklingu.EditValue = _xModel.Wielomaterialowe_InneFormyRecyklingu ;
 
-                this.Wielomaterialowe_LacznyRecykling.EditValue = nqu.Wielomaterialowe_LacznyRecykling ;
-
-
-
-                this.Wielomaterialowe_Spalarnie.EditValue = nqu.Wielomaterialowe_Spalarnie ;
-
-                this.Wielomaterialowe_InnyOdzysk.EditValue = nqu.Wielomaterialowe_InnyOdzysk ;
-
-                this.Wielomaterialowe_Wspolspalarnie.EditValue = nqu.Wielomaterialowe_Wspolspalarnie;
-
-                this.Wielomaterialowe_LacznyOdzysk.EditValue = nqu.Wielomaterialowe_LacznyOdzysk;
+                this.Wielomaterialowe_LacznyRecykling.EditValue = _xModel.Wielomaterialowe_LacznyRecykling ;
 
 
 
-                this.Pozostale_Przyjete.EditValue = nqu.Pozostale_Przyjete ;
+                this.Wielomaterialowe_Spalarnie.EditValue = _xModel.Wielomaterialowe_Spalarnie ;
 
-                this.Pozostale_RecyklingMaterialu.EditValue = nqu.Pozostale_RecyklingMaterialu ;
+                this.Wielomaterialowe_InnyOdzysk.EditValue = _xModel.Wielomaterialowe_InnyOdzysk ;
 
-                this.Pozostale_InneFormyRecyklingu.EditValue = nqu.Pozostale_InneFormyRecyklingu ;
+                this.Wielomaterialowe_Wspolspalarnie.EditValue = _xModel.Wielomaterialowe_Wspolspalarnie;
 
-                this.Pozostale_LacznyRecykling.EditValue = nqu.Pozostale_LacznyRecykling ;
+                this.Wielomaterialowe_LacznyOdzysk.EditValue = _xModel.Wielomaterialowe_LacznyOdzysk;
+
+
+
+                this.Pozostale_Przyjete.EditValue = _xModel.Pozostale_Przyjete ;
+
+                this.Pozostale_RecyklingMaterialu.EditValue = _xModel.Pozostale_RecyklingMaterialu ;
+
+                this.Pozostale_InneFormyRecyklingu.EditValue = _xModel.Pozostale_InneFormyRecyklingu ;
+
+                this.Pozostale_LacznyRecykling.EditValue = _xModel.Pozostale_LacznyRecykling ;
 
                 
 
-                this.Pozostale_Wspolspalarnie.EditValue = nqu.Pozostale_Wspolspalarnie ;
+                this.Pozostale_Wspolspalarnie.EditValue = _xModel.Pozostale_Wspolspalarnie ;
 
-                this.Pozostale_Spalarnie.EditValue = nqu.Pozostale_Spalarnie ;
+                this.Pozostale_Spalarnie.EditValue = _xModel.Pozostale_Spalarnie ;
 
-                this.Pozostale_InnyOdzysk.EditValue = nqu.Pozostale_InnyOdzysk ;
+                this.Pozostale_InnyOdzysk.EditValue = _xModel.Pozostale_InnyOdzysk ;
 
-                this.Pozostale_LacznyOdzysk.EditValue = nqu.Pozostale_LacznyOdzysk ;
+                this.Pozostale_LacznyOdzysk.EditValue = _xModel.Pozostale_LacznyOdzysk ;
                 
 
 
                 // A null Decyzja leaves the decision editor as it was.
-                if (nqu.Decyzja != null)
+                if (_xModel.Decyzja != null)
 
-                    this.decyzja.Text = nqu.Decyzja;
+                    this.decyzja.Text = _xModel.Decyzja;
 
                 // An empty or null enterer keeps the editor's current value, the one read into log
                 // above.
-                if ((nqu.WprowadzajacyLogin != null)&&(nqu.WprowadzajacyLogin.Length>0))
+                if ((_xModel.WprowadzajacyLogin != null)&&(_xModel.WprowadzajacyLogin.Length>0))
 
-                    this.cmbWprowadzajacy.EditValue = nqu.WprowadzajacyLogin;
+                    this.cmbWprowadzajacy.EditValue = _xModel.WprowadzajacyLogin;
                 
-                this.Wprowadzajacy_Info.EditValue = nqu.WprowadzajacyInfo;
+                this.Wprowadzajacy_Info.EditValue = _xModel.WprowadzajacyInfo;
 
 
 
-                this.cmbSeria.EditValue = nqu.KodSeria;
+                this.cmbSeria.EditValue = _xModel.KodSeria;
 
 
 
-                if ((nqu.Kontrahent != null) && (!string.IsNullOrEmpty(nqu.Kontrahent.InfoFormatka)))
+                if ((_xModel.Kontrahent != null) && (!string.IsNullOrEmpty(_xModel.Kontrahent.InfoFormatka)))
                 {
 
                     Kontrahenta_Info.RtfText = "";
-                    Kontrahenta_Info.Text = nqu.Kontrahent.InfoFormatka;
+                    Kontrahenta_Info.Text = _xModel.Kontrahent.InfoFormatka;
 
                 }
 
-                this.TylkoGospodarstwoDomowe.Checked = nqu.TylkoGospodarstwoDomowe;
+                this.TylkoGospodarstwoDomowe.Checked = _xModel.TylkoGospodarstwoDomowe;
 
                  
 
@@ -331,7 +331,7 @@ namespace Allemex.Odpady
 
                 // The series defaults to that of the first DPO the query returns, and is null when
                 // there are no records.
-                var seria = (from key in this.nqv.Query<DPO>()
+                var seria = (from key in this._Sesja.Query<DPO>()
 
                              select key.KodSeria).FirstOrDefault();
 
@@ -354,7 +354,7 @@ namespace Allemex.Odpady
 
 
 
-                var numer_decyzji = (from doc in this.nqv.Query<DPO>()
+                var numer_decyzji = (from doc in this._Sesja.Query<DPO>()
 
                                      orderby Convert.ToInt32(doc.Numer) descending
 
@@ -401,7 +401,7 @@ namespace Allemex.Odpady
 
                 // The enterer is then replaced by the session's user name, so that name ends up in
                 // the editor rather than log.
-                this.cmbWprowadzajacy.EditValue = this.nqv.ObjectLayer.Session.UserName;
+                this.cmbWprowadzajacy.EditValue = this._Sesja.ObjectLayer.Session.UserName;
 
 
                 
@@ -425,16 +425,16 @@ namespace Allemex.Odpady
 
             // A new DPO replaces the object passed in through xModel, so a caller reading xModel
             // after the dialog gets this new object.
-            nqu = new DPO(nqv);
+            _xModel = new DPO(_Sesja);
 
-            nqu.Rok = int.Parse(this.rok.Text).ToString();
+            _xModel.Rok = int.Parse(this.rok.Text).ToString();
           
 
             // The unboxing cast throws when no issue date is set, because EditValue is then null.
-            nqu.DataWystawienia = (System.DateTime)this.data_wystawienia.EditValue;
+            _xModel.DataWystawienia = (System.DateTime)this.data_wystawienia.EditValue;
             
 
-            nqu.Decyzja = this.decyzja.Text;
+            _xModel.Decyzja = this.decyzja.Text;
 
 
             int nums;
@@ -443,85 +443,85 @@ namespace Allemex.Odpady
             // number 0.
             bool isNum = int.TryParse(this.numer.Text, out nums);
 
-            nqu.Numer = nums.ToString();
+            _xModel.Numer = nums.ToString();
 
-            nqu.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
+            _xModel.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
 
             // decimal.Parse reads each editor's text in the current culture. It throws if an
             // editor is empty or its EditValue is null.
-            nqu.Wielomaterialowe_Przyjete = decimal.Parse( this.Wielomaterialowe_Przyjete.EditValue.ToString());
+            _xModel.Wielomaterialowe_Przyjete = decimal.Parse( this.Wielomaterialowe_Przyjete.EditValue.ToString());
 
-            nqu.Wielomaterialowe_RecyklingMaterialu = decimal.Parse( this.Wielomaterialowe_RecyklingMaterialu.EditValue.ToString());
+            _xModel.Wielomaterialowe_RecyklingMaterialu = decimal.Parse( this.Wielomaterialowe_RecyklingMaterialu.EditValue.ToString());
 
-            nqu.Wielomaterialowe_InneFormyRecyklingu = decimal.Parse( this.Wielomaterialowe_InneFormyRecyklingu.EditValue.ToString());
+            _xModel.Wielomaterialowe_InneFormyRecyklingu = decimal.Parse( this.Wielomaterialowe_InneFormyRecyklingu.EditValue.ToString());
 
-            nqu.Wielomaterialowe_LacznyRecykling = decimal.Parse( this.Wielomaterialowe_LacznyRecykling.EditValue.ToString());
-
-
-
-            nqu.Wielomaterialowe_Spalarnie = decimal.Parse( this.Wielomaterialowe_Spalarnie.EditValue.ToString());
-
-            nqu.Wielomaterialowe_InnyOdzysk = decimal.Parse( this.Wielomaterialowe_InnyOdzysk.EditValue.ToString());
-
-            nqu.Wielomaterialowe_Wspolspalarnie = decimal.Parse( this.Wielomaterialowe_Wspolspalarnie.EditValue.ToString());
-
-            nqu.Wielomaterialowe_LacznyOdzysk = decimal.Parse( this.Wielomaterialowe_LacznyOdzysk.EditValue.ToString());
+            _xModel.Wielomaterialowe_LacznyRecykling = decimal.Parse( this.Wielomaterialowe_LacznyRecykling.EditValue.ToString());
 
 
 
-            nqu.Pozostale_Przyjete = decimal.Parse( this.Pozostale_Przyjete.EditValue.ToString());
+            _xModel.Wielomaterialowe_Spalarnie = decimal.Parse( this.Wielomaterialowe_Spalarnie.EditValue.ToString());
 
-            nqu.Pozostale_RecyklingMaterialu = decimal.Parse( this.Pozostale_RecyklingMaterialu.EditValue.ToString());
+            _xModel.Wielomaterialowe_InnyOdzysk = decimal.Parse( this.Wielomaterialowe_InnyOdzysk.EditValue.ToString());
 
-            nqu.Pozostale_InneFormyRecyklingu = decimal.Parse( this.Pozostale_InneFormyRecyklingu.EditValue.ToString());
+            _xModel.Wielomaterialowe_Wspolspalarnie = decimal.Parse( this.Wielomaterialowe_Wspolspalarnie.EditValue.ToString());
 
-            nqu.Pozostale_LacznyRecykling = decimal.Parse( this.Pozostale_LacznyRecykling.EditValue.ToString());
+            _xModel.Wielomaterialowe_LacznyOdzysk = decimal.Parse( this.Wielomaterialowe_LacznyOdzysk.EditValue.ToString());
 
 
 
-            nqu.Pozostale_Spalarnie = decimal.Parse( this.Pozostale_Spalarnie.EditValue.ToString());
+            _xModel.Pozostale_Przyjete = decimal.Parse( this.Pozostale_Przyjete.EditValue.ToString());
 
-            nqu.Pozostale_InnyOdzysk = decimal.Parse( this.Pozostale_InnyOdzysk.EditValue.ToString());
+            _xModel.Pozostale_RecyklingMaterialu = decimal.Parse( this.Pozostale_RecyklingMaterialu.EditValue.ToString());
 
-            nqu.Pozostale_Wspolspalarnie = decimal.Parse( this.Pozostale_Wspolspalarnie.EditValue.ToString());
+            _xModel.Pozostale_InneFormyRecyklingu = decimal.Parse( this.Pozostale_InneFormyRecyklingu.EditValue.ToString());
 
-            nqu.Pozostale_LacznyOdzysk = decimal.Parse( this.Pozostale_LacznyOdzysk.EditValue.ToString());
+            _xModel.Pozostale_LacznyRecykling = decimal.Parse( this.Pozostale_LacznyRecykling.EditValue.ToString());
+
+
+
+            _xModel.Pozostale_Spalarnie = decimal.Parse( this.Pozostale_Spalarnie.EditValue.ToString());
+
+            _xModel.Pozostale_InnyOdzysk = decimal.Parse( this.Pozostale_InnyOdzysk.EditValue.ToString());
+
+            _xModel.Pozostale_Wspolspalarnie = decimal.Parse( this.Pozostale_Wspolspalarnie.EditValue.ToString());
+
+            _xModel.Pozostale_LacznyOdzysk = decimal.Parse( this.Pozostale_LacznyOdzysk.EditValue.ToString());
 
             if (this.Kontrahent_Szukaj.Text != null)
             {
 
-                nqu.KOntrahentKod = this.Kontrahent_Szukaj.Text;
+                _xModel.KOntrahentKod = this.Kontrahent_Szukaj.Text;
 
                 // FindObject returns null when no contractor has KodE equal to the typed code. The
                 // code is still stored, and Kontrahent becomes null.
-                var kontra = nqu.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
+                var kontra = _xModel.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", _xModel.KOntrahentKod));
 
-                nqu.Kontrahent = kontra;
+                _xModel.Kontrahent = kontra;
             }
 
             // A null editor value leaves the model's series, enterer and enterer info as they
             // were.
             if(this.cmbSeria.EditValue != null)
 
-                nqu.KodSeria = this.cmbSeria.EditValue.ToString();
+                _xModel.KodSeria = this.cmbSeria.EditValue.ToString();
 
             if (this.cmbWprowadzajacy.EditValue != null)
 
-                nqu.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
+                _xModel.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
 
             if (this.Wprowadzajacy_Info.EditValue != null)
 
-                nqu.WprowadzajacyInfo = (String)this.Wprowadzajacy_Info.EditValue;
+                _xModel.WprowadzajacyInfo = (String)this.Wprowadzajacy_Info.EditValue;
 
             if (this.TylkoGospodarstwoDomowe.Checked == true)
 
             { 
-                nqu.TylkoGospodarstwoDomowe = true;
+                _xModel.TylkoGospodarstwoDomowe = true;
 
             }
             else
             {
-                nqu.TylkoGospodarstwoDomowe = false;
+                _xModel.TylkoGospodarstwoDomowe = false;
             }
 
 
@@ -533,17 +533,17 @@ namespace Allemex.Odpady
         {
 
             // Same sequence as PrzyciskDodaj_Click, but written into the record already held in
-            // nqu.
+            // _xModel.
             ObliczSumy();
 
             this.DialogResult = DialogResult.OK;
 
-            nqu.Rok = int.Parse(this.rok.Text).ToString();
+            _xModel.Rok = int.Parse(this.rok.Text).ToString();
 
-            nqu.DataWystawienia = (System.DateTime)this.data_wystawienia.EditValue;
+            _xModel.DataWystawienia = (System.DateTime)this.data_wystawienia.EditValue;
 
 
-            nqu.Decyzja = this.decyzja.Text;
+            _xModel.Decyzja = this.decyzja.Text;
 
 
 
@@ -551,89 +551,89 @@ namespace Allemex.Odpady
 
             bool isNum = int.TryParse(this.numer.Text, out nums);
 
-            nqu.Numer = nums.ToString();
+            _xModel.Numer = nums.ToString();
 
 
-            nqu.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
+            _xModel.Wielomaterialowe_Nazwa = this.Wielomaterialowe_Nazwa.Text;
 
-            nqu.Wielomaterialowe_Przyjete = decimal.Parse(this.Wielomaterialowe_Przyjete.EditValue.ToString());
+            _xModel.Wielomaterialowe_Przyjete = decimal.Parse(this.Wielomaterialowe_Przyjete.EditValue.ToString());
 
-            nqu.Wielomaterialowe_RecyklingMaterialu = decimal.Parse(this.Wielomaterialowe_RecyklingMaterialu.EditValue.ToString());
+            _xModel.Wielomaterialowe_RecyklingMaterialu = decimal.Parse(this.Wielomaterialowe_RecyklingMaterialu.EditValue.ToString());
 
-            nqu.Wielomaterialowe_InneFormyRecyklingu = decimal.Parse(this.Wielomaterialowe_InneFormyRecyklingu.EditValue.ToString());
+            _xModel.Wielomaterialowe_InneFormyRecyklingu = decimal.Parse(this.Wielomaterialowe_InneFormyRecyklingu.EditValue.ToString());
 
-            nqu.Wielomaterialowe_LacznyRecykling = decimal.Parse(this.Wielomaterialowe_LacznyRecykling.EditValue.ToString());
-
-
-
-            nqu.Wielomaterialowe_Spalarnie = decimal.Parse(this.Wielomaterialowe_Spalarnie.EditValue.ToString());
-
-            nqu.Wielomaterialowe_InnyOdzysk = decimal.Parse(this.Wielomaterialowe_InnyOdzysk.EditValue.ToString());
-
-            nqu.Wielomaterialowe_Wspolspalarnie = decimal.Parse(this.Wielomaterialowe_Wspolspalarnie.EditValue.ToString());
-
-            nqu.Wielomaterialowe_LacznyOdzysk = decimal.Parse(this.Wielomaterialowe_LacznyOdzysk.EditValue.ToString());
+            _xModel.Wielomaterialowe_LacznyRecykling = decimal.Parse(this.Wielomaterialowe_LacznyRecykling.EditValue.ToString());
 
 
 
-            nqu.Pozostale_Przyjete = decimal.Parse(this.Pozostale_Przyjete.EditValue.ToString());
+            _xModel.Wielomaterialowe_Spalarnie = decimal.Parse(this.Wielomaterialowe_Spalarnie.EditValue.ToString());
 
-            nqu.Pozostale_RecyklingMaterialu = decimal.Parse(this.Pozostale_RecyklingMaterialu.EditValue.ToString());
+            _xModel.Wielomaterialowe_InnyOdzysk = decimal.Parse(this.Wielomaterialowe_InnyOdzysk.EditValue.ToString());
 
-            nqu.Pozostale_InneFormyRecyklingu = decimal.Parse(this.Pozostale_InneFormyRecyklingu.EditValue.ToString());
+            _xModel.Wielomaterialowe_Wspolspalarnie = decimal.Parse(this.Wielomaterialowe_Wspolspalarnie.EditValue.ToString());
 
-            nqu.Pozostale_LacznyRecykling = decimal.Parse(this.Pozostale_LacznyRecykling.EditValue.ToString());
+            _xModel.Wielomaterialowe_LacznyOdzysk = decimal.Parse(this.Wielomaterialowe_LacznyOdzysk.EditValue.ToString());
 
 
 
-            nqu.Pozostale_Spalarnie = decimal.Parse(this.Pozostale_Spalarnie.EditValue.ToString());
+            _xModel.Pozostale_Przyjete = decimal.Parse(this.Pozostale_Przyjete.EditValue.ToString());
 
-            nqu.Pozostale_InnyOdzysk = decimal.Parse(this.Pozostale_InnyOdzysk.EditValue.ToString());
+            _xModel.Pozostale_RecyklingMaterialu = decimal.Parse(this.Pozostale_RecyklingMaterialu.EditValue.ToString());
 
-            nqu.Pozostale_Wspolspalarnie = decimal.Parse(this.Pozostale_Wspolspalarnie.EditValue.ToString());
+            _xModel.Pozostale_InneFormyRecyklingu = decimal.Parse(this.Pozostale_InneFormyRecyklingu.EditValue.ToString());
 
-            nqu.Pozostale_LacznyOdzysk = decimal.Parse(this.Pozostale_LacznyOdzysk.EditValue.ToString());
+            _xModel.Pozostale_LacznyRecykling = decimal.Parse(this.Pozostale_LacznyRecykling.EditValue.ToString());
+
+
+
+            _xModel.Pozostale_Spalarnie = decimal.Parse(this.Pozostale_Spalarnie.EditValue.ToString());
+
+            _xModel.Pozostale_InnyOdzysk = decimal.Parse(this.Pozostale_InnyOdzysk.EditValue.ToString());
+
+            _xModel.Pozostale_Wspolspalarnie = decimal.Parse(this.Pozostale_Wspolspalarnie.EditValue.ToString());
+
+            _xModel.Pozostale_LacznyOdzysk = decimal.Parse(this.Pozostale_LacznyOdzysk.EditValue.ToString());
 
             // Null search text clears both the contractor link and its code. Non-null text that
             // matches no KodE keeps the code and sets Kontrahent to null.
             if (this.Kontrahent_Szukaj.Text != null)
             {
 
-                nqu.KOntrahentKod = this.Kontrahent_Szukaj.Text;
+                _xModel.KOntrahentKod = this.Kontrahent_Szukaj.Text;
 
-                var kontra = nqu.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", nqu.KOntrahentKod));
+                var kontra = _xModel.Session.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("KodE", _xModel.KOntrahentKod));
 
-                nqu.Kontrahent = kontra;
+                _xModel.Kontrahent = kontra;
             }
             else
             {
-                nqu.Kontrahent = null;
-                nqu.KOntrahentKod = "";
+                _xModel.Kontrahent = null;
+                _xModel.KOntrahentKod = "";
 
             }
 
             if (this.cmbSeria.EditValue != null)
 
-                nqu.KodSeria = this.cmbSeria.EditValue.ToString();
+                _xModel.KodSeria = this.cmbSeria.EditValue.ToString();
 
             if (this.cmbWprowadzajacy.EditValue != null)
 
-                nqu.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
+                _xModel.WprowadzajacyLogin = this.cmbWprowadzajacy.EditValue.ToString();
 
             if (this.Wprowadzajacy_Info.EditValue != null)
 
-                nqu.WprowadzajacyInfo = (String)this.Wprowadzajacy_Info.EditValue;
+                _xModel.WprowadzajacyInfo = (String)this.Wprowadzajacy_Info.EditValue;
 
          
 
             if (this.TylkoGospodarstwoDomowe.Checked == true)
             {
-                nqu.TylkoGospodarstwoDomowe = true;
+                _xModel.TylkoGospodarstwoDomowe = true;
 
             }
             else
             {
-                nqu.TylkoGospodarstwoDomowe = false;
+                _xModel.TylkoGospodarstwoDomowe = false;
             }
 
 
@@ -652,7 +652,7 @@ namespace Allemex.Odpady
 
                 // In a UnitOfWork, Delete only marks the object; the row goes on the next
                 // CommitChanges, which PrzyciskOK_Click performs.
-                nqu.Delete();
+                _xModel.Delete();
 
             }
         }
@@ -716,10 +716,10 @@ namespace Allemex.Odpady
             string dialog_caption = "Wybierz kontrahenta";
             // Users whose name contains "POG" get "_POG " appended to the picker caption; this
             // IndexOf is case-sensitive.
-            if (this.nqv.ObjectLayer.Session.UserName.ToString().IndexOf("POG") >= 0)
+            if (this._Sesja.ObjectLayer.Session.UserName.ToString().IndexOf("POG") >= 0)
                 dialog_caption = dialog_caption + "_POG ";
 
-            Kontrahent_Wybieranie kontra = new Kontrahent_Wybieranie(kontra_form, nqv);
+            Kontrahent_Wybieranie kontra = new Kontrahent_Wybieranie(kontra_form, _Sesja);
 
             kontra.Text = dialog_caption;
 
@@ -843,7 +843,7 @@ namespace Allemex.Odpady
 
                         // After the hint, the contractor editor opens modally on the same unit of
                         // work.
-                        new Allemex.Contrahent.Klient(kontra.Kontra, nqv).ShowDialog(this);
+                        new Allemex.Contrahent.Klient(kontra.Kontra, _Sesja).ShowDialog(this);
                     }
 
 
@@ -908,8 +908,8 @@ namespace Allemex.Odpady
                 // Guest logins "Gosc" and "POG_gosc", compared through ToUpper, lock the search
                 // field and the pick link once a value is present. The cast throws if the session
                 // user is not a Allemex.Login.User.
-                if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
-                if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
+                if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
+                if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
 
                 if (flag == 2)
                 {
@@ -1092,8 +1092,8 @@ namespace Allemex.Odpady
         {
             string inic;
             int flag = 0;
-            if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
-            if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
+            if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
+            if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
 
             if (flag == 2)
             {
@@ -1128,8 +1128,8 @@ namespace Allemex.Odpady
             var dane = new Allemex.DPO_Generowanie.DaneDecyzjaDPO2();
 
             int flag = 0;
-            if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
-            if (((Allemex.Login.User)this.nqv.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
+            if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "Gosc".ToUpper()) flag = 2;
+            if (((Allemex.Login.User)this._Sesja.ObjectLayer.Session.User).Login.ToUpper() == "POG_gosc".ToUpper()) flag = 2;
 
 
 
@@ -1244,7 +1244,7 @@ namespace Allemex.Odpady
                     /// rok
                     /// 
 
-                    var rokkont = (from i in this.nqv.Query<RokStawki>()
+                    var rokkont = (from i in this._Sesja.Query<RokStawki>()
 
                                    where i.Kontrahent.Any(z => z.KodE == Kontrahent_Szukaj.Text)
 
@@ -1262,7 +1262,7 @@ namespace Allemex.Odpady
 
                     {
 
-                        var QQ = (from i in this.nqv.Query<RokStawki>()
+                        var QQ = (from i in this._Sesja.Query<RokStawki>()
 
                                   where (i.Kontrahent.Any(z => z.KodE == Kontrahent_Szukaj.Text)) && (i.Rok == rokkont)
 
@@ -1278,7 +1278,7 @@ namespace Allemex.Odpady
                             if (QQ.Count() == 0)
 
                             {
-                                var rs = this.nqv.FindObject<RokStawki>(new BinaryOperator("Rok", rokkont));
+                                var rs = this._Sesja.FindObject<RokStawki>(new BinaryOperator("Rok", rokkont));
 
                                 if (rs != null)
 
@@ -1286,7 +1286,7 @@ namespace Allemex.Odpady
 
                                     // Here the search text is matched against Nazwa, while the
                                     // queries around it compare the same text with KodE.
-                                    rs.Kontrahent.Add(nqv.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("Nazwa", Kontrahent_Szukaj.Text)));
+                                    rs.Kontrahent.Add(_Sesja.FindObject<Kontrahenci.xKontrahent>(new BinaryOperator("Nazwa", Kontrahent_Szukaj.Text)));
                                 }
                             }
 
@@ -1296,7 +1296,7 @@ namespace Allemex.Odpady
 
                             {
 
-                                var stawka1 = (from i in this.nqv.Query<RokStawki>()
+                                var stawka1 = (from i in this._Sesja.Query<RokStawki>()
 
                                                where (i.Kontrahent.Any(z => z.KodE == Kontrahent_Szukaj.Text)) && i.Rok == rokkont
 

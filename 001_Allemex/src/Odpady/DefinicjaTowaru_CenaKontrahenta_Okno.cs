@@ -11,7 +11,7 @@ namespace Allemex.Odpady
         /// The price being edited. It is assigned through CenaKontrahenta before showing and must
         /// not be null when Shown fires.
         /// </summary>
-        private Towar_CenaKontrahenta nix;
+        private Towar_CenaKontrahenta _CenaKontrahenta;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.TextEdit OpisCeny;
         private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -29,8 +29,8 @@ namespace Allemex.Odpady
         }
         public Towar_CenaKontrahenta CenaKontrahenta
         {
-            get => nix;
-            set => nix = value;
+            get => _CenaKontrahenta;
+            set => _CenaKontrahenta = value;
         }
         /// <summary>
         /// Fields are written before OK is set, so the caller sees saved values on OK. Cancel skips
@@ -38,32 +38,32 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-            ZapiszDane(nix);
+            ZapiszDane(_CenaKontrahenta);
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
         private void DefinicjaTowaru_CenaKontrahenta_Okno_Shown(object sender, EventArgs e)
         {
-            Wczytaj(nix);
+            Wczytaj(_CenaKontrahenta);
             // Only the exact type name "Towar_CenaKontrahenta" gets the "add" title. Any other
-            // name gets the "modify" title built from nix.Id.
-            if (nix.XPObjectType.ObjectTypeName.Equals("Towar_CenaKontrahenta"))
+            // name gets the "modify" title built from _CenaKontrahenta.Id.
+            if (_CenaKontrahenta.XPObjectType.ObjectTypeName.Equals("Towar_CenaKontrahenta"))
             {
                 this.Text = "Dodawanie ceny kontrahenta";
             }
             else
             {
-                this.Text = "Modyfikacja ceny kontrahenta dla Towaru z ID= " + Convert.ToString(nix.Id);
+                this.Text = "Modyfikacja ceny kontrahenta dla Towaru z ID= " + Convert.ToString(_CenaKontrahenta.Id);
             }
         }
 
         private void Link_WybierzKontrahenta_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            // The customer is written into nix by ref as soon as it is picked, so Cancel does not
+            // The customer is written into _CenaKontrahenta by ref as soon as it is picked, so Cancel does not
             // undo this choice.
-            Allemex.Kontrahenci.xKontrahent kontrahent = nix.Kontrahent;
+            Allemex.Kontrahenci.xKontrahent kontrahent = _CenaKontrahenta.Kontrahent;
             NazwaKontrahenta.EditValue = Obsluga.WyborSlownika(typeof(Allemex.Kontrahenci.xKontrahent),NazwaKontrahenta.EditValue, ref kontrahent, null, null, "Nazwa");
-            nix.Kontrahent = kontrahent;
+            _CenaKontrahenta.Kontrahent = kontrahent;
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace Allemex.Odpady
         /// Document id and type, set through IdDokumentu and TypDokumentu before Otworz. The window
         /// reads nothing until Shown.
         /// </summary>
-        private int niy;
-        private int niz;
+        private int _IdDokumentu;
+        private int _TypDokumentu;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
@@ -51,8 +51,8 @@ namespace Allemex.Odpady
             InitializeComponent();
             Obsluga.UstawTeczke_Tlumaczenia(this);
         }
-        public int IdDokumentu { get => niy; set => niy = value; }
-        public int TypDokumentu { get => niz; set => niz = value; }
+        public int IdDokumentu { get => _IdDokumentu; set => _IdDokumentu = value; }
+        public int TypDokumentu { get => _TypDokumentu; set => _TypDokumentu = value; }
         /// <summary>
         /// Modal. The dialog result is discarded.
         /// </summary>

@@ -25,7 +25,7 @@ namespace Allemex.Odpady
         /// Hidden from the debugger's variable windows; inspect it through xModel instead.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private xKPO_Odpady nyf;
+        private xKPO_Odpady _xModel;
         /// <summary>
         /// True only after OK is pressed. Otworz resets it, so each opening starts unconfirmed.
         /// </summary>
@@ -63,13 +63,13 @@ namespace Allemex.Odpady
             get
                 {
                 // Returns whatever was last assigned, which may be null if nothing was set.
-                return nyf;
+                return _xModel;
                 }
             //======================================
             set
                 {
                 // Stored as given, with no null check or reload of the grid.
-                nyf = value;
+                _xModel = value;
                 }
             }
         //================================================================================================================

@@ -41,7 +41,7 @@ namespace Allemex.Odpady
     public partial class KwitWagowy_Lista : XtraForm
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private KwitWagowy okd;
+        private KwitWagowy _xModel;
 
         private bool Zapisuj = false;
 
@@ -160,8 +160,8 @@ namespace Allemex.Odpady
 
         public KwitWagowy xModel
         {
-            get { return okd; }
-            set { okd = value; }
+            get { return _xModel; }
+            set { _xModel = value; }
         }
 
         #endregion

@@ -25,7 +25,7 @@ namespace Allemex.Odpady
         /// The document being edited. It stays null until the caller assigns Dokument or Load
         /// creates one.
         /// </summary>
-        private PZS och;
+        private PZS _Dokument;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
@@ -90,8 +90,8 @@ namespace Allemex.Odpady
 
         public PZS Dokument
         {
-            get { return och; }
-            set { och = value; }
+            get { return _Dokument; }
+            set { _Dokument = value; }
         }
 
         #endregion Właściwości

@@ -19,7 +19,7 @@ namespace Allemex.Odpady
         /// Hidden from the debugger's variable views.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private PZSprzetPozycja mgs;
+        private PZSprzetPozycja _xModel;
 
         public PZSprzetPozycja_Okno()
         {
@@ -33,15 +33,15 @@ namespace Allemex.Odpady
         /// </summary>
         public PZSprzetPozycja xModel
         {
-            get => mgs;
+            get => _xModel;
             set
             {
-                mgs = value;
-                if (mgs.Oznaczenie != null)
+                _xModel = value;
+                if (_xModel.Oznaczenie != null)
                 {
-                    if (mgs.Oznaczenie.Oznaczenia.Count == 1)
+                    if (_xModel.Oznaczenie.Oznaczenia.Count == 1)
                     {
-                        KartaEwidencji.Text = mgs.Oznaczenie.NazwaSkrocona;
+                        KartaEwidencji.Text = _xModel.Oznaczenie.NazwaSkrocona;
                     }
                     else
                     {
@@ -116,14 +116,14 @@ namespace Allemex.Odpady
         {
             // The combo items come from Enum.GetNames in declaration order, so the index maps to
             // the enum value only while the values run 0, 1, 2… without gaps.
-            mgs.ZrodloPochodzenia = (int)(ZrodloPochodzenia)(ZrodloPochodzenia.SelectedIndex);
-            mgs.Save();
+            _xModel.ZrodloPochodzenia = (int)(ZrodloPochodzenia)(ZrodloPochodzenia.SelectedIndex);
+            _xModel.Save();
 
-            if(mgs.MagazynPozycja != null)
+            if(_xModel.MagazynPozycja != null)
             {
-                mgs.MagazynPozycja.Save();
+                _xModel.MagazynPozycja.Save();
 
-                mgs.MagazynPozycja.WydanaIlosc = (decimal)Wydano.Value;
+                _xModel.MagazynPozycja.WydanaIlosc = (decimal)Wydano.Value;
             }
             Close();
         }
@@ -136,23 +136,23 @@ namespace Allemex.Odpady
         {
             try
             {
-                if (mgs != null)
+                if (_xModel != null)
                 {
                     // A missing origin shows as the first enum entry.
-                    ZrodloPochodzenia.SelectedIndex = mgs.ZrodloPochodzenia == null ? 0 : (int)mgs.ZrodloPochodzenia;
+                    ZrodloPochodzenia.SelectedIndex = _xModel.ZrodloPochodzenia == null ? 0 : (int)_xModel.ZrodloPochodzenia;
 
-                    cmbTowar.Wybierz(mgs.Towar);
+                    cmbTowar.Wybierz(_xModel.Towar);
 
-                    if (mgs.Oznaczenie != null)
+                    if (_xModel.Oznaczenie != null)
                     {
                         // Re-runs the setter so the card text matches the current link.
-                        xModel = mgs;
+                        xModel = _xModel;
 
-                        if (mgs.MagazynPozycja != null)
+                        if (_xModel.MagazynPozycja != null)
                         {
                             // Issued total = sum of issue masses + re-issued mass, e.g. 3 + 2 + 1
                             // = 6.
-                            decimal Suma = mgs.Oznaczenie.Wydania.Sum(p => p.WydanaMasa) + mgs.Oznaczenie.PonownieWydano;
+                            decimal Suma = _xModel.Oznaczenie.Wydania.Sum(p => p.WydanaMasa) + _xModel.Oznaczenie.PonownieWydano;
 
                             Wydano.Value = Suma;
                         }
@@ -174,8 +174,8 @@ namespace Allemex.Odpady
 
                     // The commission option is hidden for EU and import origins, and when there is
                     // no model.
-                    if (mgs.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.UE ||
-                        mgs.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.Import)
+                    if (_xModel.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.UE ||
+                        _xModel.ZrodloPochodzenia == (int)Odpady.ZrodloPochodzenia.Import)
                     {
                         layoutControlItem21.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     }
@@ -203,24 +203,24 @@ namespace Allemex.Odpady
         /// </summary>
         private void Menu_KEO_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (mgs.Oznaczenie != null)
+            if (_xModel.Oznaczenie != null)
             {
-                if (mgs.Oznaczenie.Oznaczenia.Count == 1)
+                if (_xModel.Oznaczenie.Oznaczenia.Count == 1)
                 {
-                    SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane karta = new SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane(mgs.Oznaczenie.Oznaczenia.Sesja);
-                    karta.xModel = mgs.Oznaczenie.Oznaczenia[0];
+                    SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane karta = new SprzetElektryczny_EwidencjaWszystkichOznaczen_Dane(_xModel.Oznaczenie.Oznaczenia.Sesja);
+                    karta.xModel = _xModel.Oznaczenie.Oznaczenia[0];
 
                     AllemexApp.SzablonFormatki_Usun_Dodaj_Update(karta);
 
-                    xModel = mgs;
+                    xModel = _xModel;
                 }
                 else
                 {
-                    MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista karta = new MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista(mgs.Oznaczenie.Oznaczenia.Sesja);
-                    karta.Magazyn = mgs.Oznaczenie.Magazyn;
+                    MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista karta = new MagazynSprzetZbiorka_ZbiorczaKartaEwidencji_Lista(_xModel.Oznaczenie.Oznaczenia.Sesja);
+                    karta.Magazyn = _xModel.Oznaczenie.Magazyn;
 
                     AllemexApp.SzablonFormatki_Usun_Dodaj_Update(karta);
-                    xModel = mgs;
+                    xModel = _xModel;
                 }
             }
         }
@@ -229,23 +229,23 @@ namespace Allemex.Odpady
         {
             // Picking a card is offered only while the item has no link. An existing link must be
             // removed first.
-            if (mgs.Oznaczenie != null) return;
+            if (_xModel.Oznaczenie != null) return;
 
-            MagazynSprzet_ZweryfikowaneOznaczenia_Lista zrodlo = new MagazynSprzet_ZweryfikowaneOznaczenia_Lista(mgs.Sesja);
+            MagazynSprzet_ZweryfikowaneOznaczenia_Lista zrodlo = new MagazynSprzet_ZweryfikowaneOznaczenia_Lista(_xModel.Sesja);
             zrodlo.Towar = cmbTowar.Wybrany<Sprzet>();
 
             SprzetElektryczny_WybierzOznaczenie_Okno wybor = new SprzetElektryczny_WybierzOznaczenie_Okno(zrodlo);
-            wybor.WybranaPozycja = mgs;
+            wybor.WybranaPozycja = _xModel;
             wybor.ShowDialog();
 
-            xModel = mgs;
+            xModel = _xModel;
         }
 
         private void KartaEwidencji_UsunieciePowiazania_Click(object sender, EventArgs e)
         {
-            mgs.Oznaczenie = null;
+            _xModel.Oznaczenie = null;
 
-            xModel = mgs;
+            xModel = _xModel;
         }
 
     }

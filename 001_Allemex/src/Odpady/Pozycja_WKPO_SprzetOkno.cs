@@ -27,7 +27,7 @@ namespace Allemex.Odpady
         /// stepping through the form.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private xWKPO_Sprzet_Pozycja                   oax;
+        private xWKPO_Sprzet_Pozycja                   _xModel;
         private System.ComponentModel.IContainer     components;
         /// <summary>
         /// Mass of the item, entered with a calculator editor so the value stays numeric.
@@ -130,12 +130,12 @@ namespace Allemex.Odpady
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return oax;
+                return _xModel;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                oax = value;
+                _xModel = value;
             }
         }
     #endregion
@@ -143,47 +143,47 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Pozycja_WKPO_SprzetOkno_Load(object sender, EventArgs e)
         {
-            Dane_Towary.Session = oax.Session;
+            Dane_Towary.Session = _xModel.Session;
             Dane_Towary.ObjectType = typeof(Sprzet);
             cmbTowar.Properties.DataSource = Dane_Towary;
             cmbKodOdpadu.Properties.Items.Clear();
-            foreach (string Kod in new[] { kod_odpadu_dokumentu, oax.KodOdpadu })
+            foreach (string Kod in new[] { kod_odpadu_dokumentu, _xModel.KodOdpadu })
                 if (!string.IsNullOrEmpty(Kod) && !cmbKodOdpadu.Properties.Items.Contains(Kod)) cmbKodOdpadu.Properties.Items.Add(Kod);
             ZrodloPochodzenia.Properties.Items.Clear();
             ZrodloPochodzenia.Properties.Items.AddRange(Enum.GetNames(typeof(Allemex.Odpady.ZrodloPochodzenia)));
             cmbJednostka.Properties.Items.Clear();
             cmbJednostka.Properties.Items.AddRange(new[] { "kg", "Mg", "szt." });
-            NazwaSprzetu.Text = oax.NazwaSprzetu;
-            KodOdpadu.Text = oax.KodOdpadu;
-            cmbKodOdpadu.Text = oax.KodOdpadu;
-            RodzajOdpadu.Text = oax.RodzajOdpadu;
-            NumerGrupy.Text = oax.NumerGrupy;
-            NazwaGrupy.Text = oax.NazwaGrupy;
-            NumerRodzaju.Text = oax.NumerRodzaju;
-            NazwaRodzaju.Text = oax.NazwaRodzaju;
-            ZrodloPochodzenia.SelectedIndex = oax.ZrodloPochodzenia;
-            NumerRejestracyjny.Text = oax.NumerRejestracyjny;
-            cmbJednostka.Text = oax.Jednostka;
-            Masa.Value = oax.MasaOdpadow;
+            NazwaSprzetu.Text = _xModel.NazwaSprzetu;
+            KodOdpadu.Text = _xModel.KodOdpadu;
+            cmbKodOdpadu.Text = _xModel.KodOdpadu;
+            RodzajOdpadu.Text = _xModel.RodzajOdpadu;
+            NumerGrupy.Text = _xModel.NumerGrupy;
+            NazwaGrupy.Text = _xModel.NazwaGrupy;
+            NumerRodzaju.Text = _xModel.NumerRodzaju;
+            NazwaRodzaju.Text = _xModel.NazwaRodzaju;
+            ZrodloPochodzenia.SelectedIndex = _xModel.ZrodloPochodzenia;
+            NumerRejestracyjny.Text = _xModel.NumerRejestracyjny;
+            cmbJednostka.Text = _xModel.Jednostka;
+            Masa.Value = _xModel.MasaOdpadow;
         }
 
         /// <summary>The editors go back into the line; its value is its mass at the equipment's price.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-            oax.NazwaSprzetu = NazwaSprzetu.Text;
-            oax.KodOdpadu = KodOdpadu.Text;
-            oax.RodzajOdpadu = RodzajOdpadu.Text;
-            oax.NumerGrupy = NumerGrupy.Text;
-            oax.NazwaGrupy = NazwaGrupy.Text;
-            oax.NumerRodzaju = NumerRodzaju.Text;
-            oax.NazwaRodzaju = NazwaRodzaju.Text;
-            oax.ZrodloPochodzenia = Math.Max(0, ZrodloPochodzenia.SelectedIndex);
-            oax.NumerRejestracyjny = NumerRejestracyjny.Text;
-            oax.Jednostka = cmbJednostka.Text;
-            oax.MasaOdpadow = Masa.Value;
-            oax.IloscSztuk = Math.Max(oax.IloscSztuk, 1);
-            oax.WartoscNetto = oax.MasaOdpadow * oax.CenaNetto;
+            _xModel.NazwaSprzetu = NazwaSprzetu.Text;
+            _xModel.KodOdpadu = KodOdpadu.Text;
+            _xModel.RodzajOdpadu = RodzajOdpadu.Text;
+            _xModel.NumerGrupy = NumerGrupy.Text;
+            _xModel.NazwaGrupy = NazwaGrupy.Text;
+            _xModel.NumerRodzaju = NumerRodzaju.Text;
+            _xModel.NazwaRodzaju = NazwaRodzaju.Text;
+            _xModel.ZrodloPochodzenia = Math.Max(0, ZrodloPochodzenia.SelectedIndex);
+            _xModel.NumerRejestracyjny = NumerRejestracyjny.Text;
+            _xModel.Jednostka = cmbJednostka.Text;
+            _xModel.MasaOdpadow = Masa.Value;
+            _xModel.IloscSztuk = Math.Max(_xModel.IloscSztuk, 1);
+            _xModel.WartoscNetto = _xModel.MasaOdpadow * _xModel.CenaNetto;
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -201,8 +201,8 @@ namespace Allemex.Odpady
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Link_SprawdzDostepnosc_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            if (oax.MagazynZrodlowy == null) return;
-            MagazynDostepnosc.Value = Allemex.Dodatki.MagazynSprzet_Przyjecie.SprawdzStan(oax.Session, NazwaSprzetu.Text, NumerGrupy.Text, NumerRodzaju.Text, KodOdpadu.Text, oax.MagazynZrodlowy.Id, oax.DataWystawienia == DateTime.MinValue ? DateTime.Today : oax.DataWystawienia);
+            if (_xModel.MagazynZrodlowy == null) return;
+            MagazynDostepnosc.Value = Allemex.Dodatki.MagazynSprzet_Przyjecie.SprawdzStan(_xModel.Session, NazwaSprzetu.Text, NumerGrupy.Text, NumerRodzaju.Text, KodOdpadu.Text, _xModel.MagazynZrodlowy.Id, _xModel.DataWystawienia == DateTime.MinValue ? DateTime.Today : _xModel.DataWystawienia);
         }
 
         /// <summary>The equipment picked among the definitions fills the line.</summary>
@@ -211,7 +211,7 @@ namespace Allemex.Odpady
         {
             Sprzet Wybrany = null;
             Obsluga.WyborSlownika(typeof(Sprzet), null, ref Wybrany, null, null, "Nazwa");
-            if (Wybrany != null) cmbTowar.EditValue = oax.Session.GetObjectByKey<Sprzet>(Wybrany.Id);
+            if (Wybrany != null) cmbTowar.EditValue = _xModel.Session.GetObjectByKey<Sprzet>(Wybrany.Id);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace Allemex.Odpady
             NazwaRodzaju.Text = Towar.NazwaRodzaju;
             ZrodloPochodzenia.SelectedIndex = Towar.ZrodloPochodzenia;
             cmbJednostka.Text = Towar.Jednostka;
-            oax.CenaNetto = Towar.CenaNetto;
+            _xModel.CenaNetto = Towar.CenaNetto;
         }
 
         /// <summary>A code chosen: the line's code and its kind from the catalogue.</summary>
@@ -240,7 +240,7 @@ namespace Allemex.Odpady
         private void cmbKodOdpadu_SelectedIndexChanged(object sender, EventArgs e)
         {
             KodOdpadu.Text = cmbKodOdpadu.Text;
-            var Kod = xKodOdpadu.Find_ByKod(oax.Session, cmbKodOdpadu.Text);
+            var Kod = xKodOdpadu.Find_ByKod(_xModel.Session, cmbKodOdpadu.Text);
             if (Kod != null) RodzajOdpadu.Text = Kod.Rodzaj;
         }
         /// <summary>

@@ -36,7 +36,7 @@ namespace Allemex.Odpady
         /// stepping through the form.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private xKPO_Sprzet                            oay;
+        private xKPO_Sprzet                            _xModel;
         /// <summary>
         /// Flag read by the form's own logic to decide whether changes are written back; it is
         /// private, so only this form sets it.
@@ -171,12 +171,12 @@ namespace Allemex.Odpady
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return oay;
+                return _xModel;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                oay = value;
+                _xModel = value;
             }
         }
         #endregion

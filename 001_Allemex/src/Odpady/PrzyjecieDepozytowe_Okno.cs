@@ -15,7 +15,7 @@ namespace Allemex.Odpady
         /// Document being edited; every handler reads and writes through it, so xModel must be set
         /// before the form is shown or any button is used.
         /// </summary>
-        private PrzyjecieDepozytowe obw;
+        private PrzyjecieDepozytowe _xModel;
 
         private System.ComponentModel.IContainer components;
 
@@ -137,30 +137,30 @@ namespace Allemex.Odpady
         {
             get
             {
-                return this.obw;
+                return this._xModel;
             }
             set
             {
-                this.obw = value;
-                this.Numer.Text = this.obw.Numer;
+                this._xModel = value;
+                this.Numer.Text = this._xModel.Numer;
                 // Kontrahent and KontrahentAdresInfo are dereferenced without a check, so a
                 // document with no supplier or no address throws here.
-                this.cmbKontrahent.EditValue = this.obw.Kontrahent.Id;
-                this.cmbKontrahent_Adres.EditValue = this.obw.KontrahentAdresInfo.Id;
-                this.Komentarz.Text = this.obw.Komentarz;
-                this.DataWystawienia.EditValue = this.obw.DataWystawienia;
-                this.NazwaKierowcy.Text = obw.KierowcaNazwa;
-                this.DowodKierowcy.Text = obw.KierowcaDowod;
-                this.PeselKierowcy.Text = obw.KierowcaPESEL;
-                this.Pojazd.Text = obw.SamochodMarka;
-                this.NumerRejestracyjnyPojazdu.Text = obw.SamochodNumerRejestracyjny;
-                this.cmbSeria.EditValue = obw.NumerKompletny_Seria;
+                this.cmbKontrahent.EditValue = this._xModel.Kontrahent.Id;
+                this.cmbKontrahent_Adres.EditValue = this._xModel.KontrahentAdresInfo.Id;
+                this.Komentarz.Text = this._xModel.Komentarz;
+                this.DataWystawienia.EditValue = this._xModel.DataWystawienia;
+                this.NazwaKierowcy.Text = _xModel.KierowcaNazwa;
+                this.DowodKierowcy.Text = _xModel.KierowcaDowod;
+                this.PeselKierowcy.Text = _xModel.KierowcaPESEL;
+                this.Pojazd.Text = _xModel.SamochodMarka;
+                this.NumerRejestracyjnyPojazdu.Text = _xModel.SamochodNumerRejestracyjny;
+                this.cmbSeria.EditValue = _xModel.NumerKompletny_Seria;
 
                 // The grids get sorted copies, not the live collections; adding, removing or
-                // Modify rebinds them to obw.Pozycje directly, after which the order follows the
+                // Modify rebinds them to _xModel.Pozycje directly, after which the order follows the
                 // collection.
-                this.Lista.DataSource = this.obw.Pozycje.OrderBy(a => a.Id).ToList();
-                this.Lista_Rozliczone.DataSource = this.obw.PozycjeRozliczone.OrderBy(a => a.Id).ToList();
+                this.Lista.DataSource = this._xModel.Pozycje.OrderBy(a => a.Id).ToList();
+                this.Lista_Rozliczone.DataSource = this._xModel.PozycjeRozliczone.OrderBy(a => a.Id).ToList();
             }
         }
 
@@ -168,16 +168,16 @@ namespace Allemex.Odpady
         {
             // The new item shares the document's session so it is saved with it; quantity 1 and
             // VAT 23 feed Przelicz, giving net 0 and gross 0 until a price is entered.
-            PrzyjecieDepozytowe_Pozycja model = new PrzyjecieDepozytowe_Pozycja(this.obw.Session);
+            PrzyjecieDepozytowe_Pozycja model = new PrzyjecieDepozytowe_Pozycja(this._xModel.Session);
             model.IloscTowaru = 1;
             model.StawkaVAT = 23;
             model.Przelicz();
-            this.obw.Pozycje.Add(model);
+            this._xModel.Pozycje.Add(model);
 
             // Setting the source to null first forces the grid to rebind even when the collection
             // instance is the same one already bound.
             this.Lista.DataSource = null;
-            this.Lista.DataSource = this.obw.Pozycje;
+            this.Lista.DataSource = this._xModel.Pozycje;
             this.Lista.RefreshDataSource();
         }
 
@@ -196,16 +196,16 @@ namespace Allemex.Odpady
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
-            this.obw.Numer = this.Numer.Text;
-            this.obw.Komentarz = this.Komentarz.Text;
+            this._xModel.Numer = this.Numer.Text;
+            this._xModel.Komentarz = this.Komentarz.Text;
             // DateTime returns DateTime.MinValue when the date editor is empty, so a cleared date
             // is stored as that value.
-            this.obw.DataWystawienia = this.DataWystawienia.DateTime;
-            this.obw.KierowcaNazwa = this.NazwaKierowcy.Text;
-            this.obw.KierowcaDowod = this.DowodKierowcy.Text;
-            this.obw.KierowcaPESEL = this.PeselKierowcy.Text;
-            this.obw.SamochodMarka = this.Pojazd.Text;
-            this.obw.SamochodNumerRejestracyjny = this.NumerRejestracyjnyPojazdu.Text;
+            this._xModel.DataWystawienia = this.DataWystawienia.DateTime;
+            this._xModel.KierowcaNazwa = this.NazwaKierowcy.Text;
+            this._xModel.KierowcaDowod = this.DowodKierowcy.Text;
+            this._xModel.KierowcaPESEL = this.PeselKierowcy.Text;
+            this._xModel.SamochodMarka = this.Pojazd.Text;
+            this._xModel.SamochodNumerRejestracyjny = this.NumerRejestracyjnyPojazdu.Text;
 
             this.DialogResult = DialogResult.OK;
         }
@@ -241,9 +241,9 @@ namespace Allemex.Odpady
                     PrzyjecieDepozytowe_Pozycja model = WidokListy.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja;
 
                     this.Lista.DataSource = null;
-                    this.obw.Pozycje.Remove(model);
+                    this._xModel.Pozycje.Remove(model);
 
-                    this.Lista.DataSource = this.obw.Pozycje;
+                    this.Lista.DataSource = this._xModel.Pozycje;
                     this.Lista.RefreshDataSource();
                 }
             }
@@ -265,11 +265,11 @@ namespace Allemex.Odpady
 
                     for (int i = 0; i < lista_pozycji_do_usuniecia.Count; i++)
                     {
-                        this.obw.Pozycje.Remove(lista_pozycji_do_usuniecia[i]);
+                        this._xModel.Pozycje.Remove(lista_pozycji_do_usuniecia[i]);
                     }
 
                     this.Lista.DataSource = null;
-                    this.Lista.DataSource = this.obw.Pozycje;
+                    this.Lista.DataSource = this._xModel.Pozycje;
                     this.Lista.RefreshDataSource();
 
                 }
@@ -280,10 +280,10 @@ namespace Allemex.Odpady
         {
             // The picker window is modal; after it closes the supplier list is rebound so a
             // supplier added in the picker shows up.
-            Kontrahenci.Interfejs.fWybierzUczestnika formularz = new Kontrahenci.Interfejs.fWybierzUczestnika(this.obw.Session);
+            Kontrahenci.Interfejs.fWybierzUczestnika formularz = new Kontrahenci.Interfejs.fWybierzUczestnika(this._xModel.Session);
             formularz.ShowDialog();
 
-            System.Collections.IList lista_kontrahentow = new DevExpress.Xpo.XPCollection(this.obw.Session, typeof(xKontrahent));
+            System.Collections.IList lista_kontrahentow = new DevExpress.Xpo.XPCollection(this._xModel.Session, typeof(xKontrahent));
 
             cmbKontrahent.Properties.DataSource = lista_kontrahentow;
             cmbKontrahent.Properties.DisplayMember = "NazwaSkrocona";
@@ -304,7 +304,7 @@ namespace Allemex.Odpady
             // RefreshDataSource follows the rebind.
             this.Lista_Rozliczone.DataSource = null;
 
-            PrzyjecieDepozytowe_Pozycja_Rozliczona model = new PrzyjecieDepozytowe_Pozycja_Rozliczona(this.obw.Session);
+            PrzyjecieDepozytowe_Pozycja_Rozliczona model = new PrzyjecieDepozytowe_Pozycja_Rozliczona(this._xModel.Session);
             model.NazwaTowaru = "Złom żelazny";
             model.Opis = model.NazwaTowaru;
             model.KodOdpadu = "11111";
@@ -318,9 +318,9 @@ namespace Allemex.Odpady
             // gross is 0 anyway.
             model.WartoscBrutto = model.WartoscNetto * (1 + (model.StawkaVAT / 100));
 
-            this.obw.PozycjeRozliczone.Add(model);
+            this._xModel.PozycjeRozliczone.Add(model);
 
-            this.Lista_Rozliczone.DataSource = this.obw.PozycjeRozliczone;
+            this.Lista_Rozliczone.DataSource = this._xModel.PozycjeRozliczone;
         }
 
         private void Przycisk_UsunRozliczone_Click(object sender, EventArgs e)
@@ -338,9 +338,9 @@ namespace Allemex.Odpady
                     PrzyjecieDepozytowe_Pozycja_Rozliczona model = WidokListy_Rozliczone.GetRow(id_pozycji_zaznaczonej[0]) as PrzyjecieDepozytowe_Pozycja_Rozliczona;
 
                     this.Lista_Rozliczone.DataSource = null;
-                    this.obw.PozycjeRozliczone.Remove(model);
+                    this._xModel.PozycjeRozliczone.Remove(model);
 
-                    this.Lista_Rozliczone.DataSource = this.obw.PozycjeRozliczone;
+                    this.Lista_Rozliczone.DataSource = this._xModel.PozycjeRozliczone;
                     this.Lista_Rozliczone.RefreshDataSource();
                 }
             }
@@ -360,11 +360,11 @@ namespace Allemex.Odpady
 
                     for (int i = 0; i < lista_pozycji_do_usuniecia.Count; i++)
                     {
-                        this.obw.PozycjeRozliczone.Remove(lista_pozycji_do_usuniecia[i]);
+                        this._xModel.PozycjeRozliczone.Remove(lista_pozycji_do_usuniecia[i]);
                     }
 
                     this.Lista_Rozliczone.DataSource = null;
-                    this.Lista_Rozliczone.DataSource = this.obw.PozycjeRozliczone;
+                    this.Lista_Rozliczone.DataSource = this._xModel.PozycjeRozliczone;
                     this.Lista_Rozliczone.RefreshDataSource();
 
                 }
@@ -380,26 +380,26 @@ namespace Allemex.Odpady
         {
             // The order matters: the print data is built first, then the amounts in words and
             // totals are refreshed before the designer opens.
-            this.obw.Tworz_WydrukDokumentu();
-            this.obw.SprawdzGenerujPozycjeSlownie();
-            this.obw.AktualizujWartosci();
+            this._xModel.Tworz_WydrukDokumentu();
+            this._xModel.SprawdzGenerujPozycjeSlownie();
+            this._xModel.AktualizujWartosci();
 
             DataHelper5.Odpady.Komponenty.ReportDesigner_Okno okno_wydruku = new DataHelper5.Odpady.Komponenty.ReportDesigner_Okno();
-            okno_wydruku.Url_Wydruku = this.obw.Url_Wydruku;
+            okno_wydruku.Url_Wydruku = this._xModel.Url_Wydruku;
             okno_wydruku.ShowDialog();
             // The designer may change the report layout path, so it is copied back onto the
             // document.
-            this.obw.Url_Wydruku = okno_wydruku.Url_Wydruku;
+            this._xModel.Url_Wydruku = okno_wydruku.Url_Wydruku;
         }
 
         private void PrzyciskDrukuj_Click(object sender, EventArgs e)
         {
             // Unlike the preview, this path does not refresh amounts in words or totals before
             // showing the report.
-            this.obw.Tworz_WydrukDokumentu();
+            this._xModel.Tworz_WydrukDokumentu();
 
             DataHelper4.Odpady.Komponenty.PrzyjecieDepozytowe_ReportViewer_Okno okno_wydruku = new DataHelper4.Odpady.Komponenty.PrzyjecieDepozytowe_ReportViewer_Okno();
-            okno_wydruku.xModel = this.obw;
+            okno_wydruku.xModel = this._xModel;
             okno_wydruku.ShowDialog();
         }
 

@@ -20,9 +20,9 @@ namespace Allemex.Odpady
     public partial class RaportInwentaryzacji_Okno : DevExpress.XtraEditors.XtraForm
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private UnitOfWork mgw;
+        private UnitOfWork _Sesja;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private RaportInwentaryzacji mgx;
+        private RaportInwentaryzacji _xModel;
 
         public RaportInwentaryzacji_Okno()
         {
@@ -34,18 +34,18 @@ namespace Allemex.Odpady
         /// </summary>
         public UnitOfWork Sesja
         {
-            get => mgw;
+            get => _Sesja;
             set
             {
-                mgw = value;
-                xModel = new RaportInwentaryzacji(mgw);
+                _Sesja = value;
+                xModel = new RaportInwentaryzacji(_Sesja);
                 Lista.DataSource = xModel.Pozycje;
             }
         }
         public RaportInwentaryzacji xModel
         {
-            get => mgx;
-            set => mgx = value;
+            get => _xModel;
+            set => _xModel = value;
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Allemex.Odpady
             foreach (StanMagazynuOdpady_ViewModel Stan in Baza.Magazyn.StanMagazynuOdpady(0,
                 DataOd.DateTime.ToString("yyyy-MM-dd"), DataDo.DateTime.ToString("yyyy-MM-dd"), TMP.Id.ToString()))
             {
-                RaportInwentaryzacji_Pozycja Pozycja = new RaportInwentaryzacji_Pozycja(mgw);
+                RaportInwentaryzacji_Pozycja Pozycja = new RaportInwentaryzacji_Pozycja(_Sesja);
 
                 // The opening quantity comes from a second query with no start date, run once per
                 // row. Single throws if that query returns the code zero times or more than once.
@@ -105,9 +105,9 @@ namespace Allemex.Odpady
 
             OdczytDanych.Close();
 
-            xModel = mgx;
+            xModel = _xModel;
 
-            if (mgx != null)
+            if (_xModel != null)
             {
                 // From the issue date's day, e.g. the 15th: minus 14 days gives the 1st. Plus one
                 // month minus 15 days gives the last day of the same month.

@@ -13,9 +13,9 @@ namespace Allemex.Odpady
   /// </summary>
   public class SprawozdanieKwartalne_NieczystosciCiekle_Okno : XtraForm
   {
-    private string mtn;
-    private int mto;
-    private int mtp;
+    private string _Gmina;
+    private int _Rok;
+    private int _Kwartal;
     /// <summary>
     /// Public field with no initializer, and the constructor does not set it, so it stays null
     /// until a caller assigns a list. Callers must check for null before iterating.
@@ -52,11 +52,11 @@ namespace Allemex.Odpady
     {
       get
       {
-        return mtn;
+        return _Gmina;
       }
       set
       {
-        mtn = value;
+        _Gmina = value;
       }
     }
 
@@ -64,11 +64,11 @@ namespace Allemex.Odpady
     {
       get
       {
-        return mto;
+        return _Rok;
       }
       set
       {
-        mto = value;
+        _Rok = value;
       }
     }
 
@@ -76,11 +76,11 @@ namespace Allemex.Odpady
     {
       get
       {
-        return mtp;
+        return _Kwartal;
       }
       set
       {
-        mtp = value;
+        _Kwartal = value;
       }
     }
 
@@ -155,8 +155,8 @@ namespace Allemex.Odpady
     public class PozycjaSprawozdania
     {
       private string mtq;
-      private decimal mtr;
-      private decimal mts;
+      private decimal _Odebranych;
+      private decimal _Przekazanych;
       private string mtt;
 
       public string Rodzaj
@@ -172,7 +172,7 @@ namespace Allemex.Odpady
 
       public decimal Odebranych
       {
-        get => this.mtr;
+        get => this._Odebranych;
         set
         {
         }
@@ -180,7 +180,7 @@ namespace Allemex.Odpady
 
       public decimal Przekazanych
       {
-        get => this.mts;
+        get => this._Przekazanych;
         set
         {
         }

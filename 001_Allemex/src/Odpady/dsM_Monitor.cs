@@ -151,26 +151,26 @@ namespace Allemex.Odpady
         /// </summary>
         private class PozycjaRaportu
         {
-            private string nja;
-            private DateTime njb;
-            private string njc;
+            private string _NazwaOddzialu;
+            private DateTime _DataPobraniaDanych;
+            private string _Status;
             public string NazwaOddzialu
             {
-                get => nja;
-                set => nja = value;
+                get => _NazwaOddzialu;
+                set => _NazwaOddzialu = value;
             }
             /// <summary>
             /// A non-nullable DateTime that holds DateTime.MinValue until it is assigned.
             /// </summary>
             public DateTime DataPobraniaDanych
             {
-                get => njb;
-                set => njb = value;
+                get => _DataPobraniaDanych;
+                set => _DataPobraniaDanych = value;
             }
             public string Status
             {
-                get => njc;
-                set => njc = value;
+                get => _Status;
+                set => _Status = value;
             }
         }
     }

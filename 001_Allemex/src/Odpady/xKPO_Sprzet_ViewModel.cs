@@ -19,82 +19,82 @@ namespace Allemex.Odpady
     public class xKPO_Sprzet_ViewModel
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcd = 0;
+        private int _Id = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pce = "";
+        private string _UUID = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcf = "";
+        private string _PKWUiU = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcg = "";
+        private string _NumerGrupy = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pch = "";
+        private string _NazwaGrupy = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pci = "";
+        private string _GrupaTowaru = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcj = "";
+        private string _NumerRodzaju = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pck = "";
+        private string _NazwaRodzaju = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal pcl = 0;
+        private decimal _Masa = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcm = 0;
+        private int _Flaga = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTime pcn = DateTime.Now;
+        private DateTime _Data = DateTime.Now;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private KEZSEiE pco = new KEZSEiE();
+        private KEZSEiE _KEZSEiE = new KEZSEiE();
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private xKEO pcp = new xKEO();
+        private xKEO _KEO = new xKEO();
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcq = 0;
+        private int _Typ = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcr = 0;
+        private int _ZrodloPochodzenia = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal pcs = 0;
+        private decimal _CenaNetto = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal pct = 0;
+        private decimal _WartoscNetto = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcu = "";
+        private string _Jednostka = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcv = 0;
+        private int _Magazyn = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcw = 0;
+        private int _Oddzial = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcx = "";
+        private string _OpisTowaru = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pcy = "";
+        private string _Komentarz = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pcz = 0;
+        private int _IloscSztuk = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pda = "";
+        private string _NumerRejestracyjny = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pdb = "";
+        private string _KodOdpadu = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pdc = "";
+        private string _RodzajOdpadu = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal pdd = 0;
+        private decimal _CenaZrodlowa = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Allemex.Kontrahenci.xKontrahent pde = new Kontrahenci.xKontrahent();
+        private Allemex.Kontrahenci.xKontrahent _Wprowadzajacy = new Kontrahenci.xKontrahent();
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pdf = false;
+        private bool _BezEwidencji = false;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal pdg = 0;
+        private decimal _KosztMagazynowy = 0;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pdh = -1;
+        private int _IdPozycjiDokumentuZrodlowego = -1;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pdi = -1;
+        private int _TypDokumentuZrodlowego = -1;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int pdj = -1;
+        private int _IdDokumentuZrodlowego = -1;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pdk = "";
+        private string _UUID_DokumentuZrodlowego = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string pdl = "";
+        private string _UUID_PozycjiDokumentuZrodlowego = "";
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool pdm = false;
+        private bool _Nowa = false;
         /// <summary>
         /// A new, unsaved entry is marked with Id -1; the copying constructor takes the stored Id
         /// instead.
         /// </summary>
-        public xKPO_Sprzet_ViewModel() => pcd = -1;
+        public xKPO_Sprzet_ViewModel() => _Id = -1;
 
         /// <summary>
         /// Every field is overwritten from the given entry, so the field initialisers only matter
@@ -152,51 +152,51 @@ namespace Allemex.Odpady
             Nowa = xModel.Nowa;
         }
 
-        public int Id { get => pcd; set => pcd = value; }
-        public string UUID { get => pce; set => pce = value; }
-        public string PKWUiU { get => pcf; set => pcf = value; }
-        public string NumerGrupy { get => pcg; set => pcg = value; }
-        public string NazwaGrupy { get => pch; set => pch = value; }
-        public string GrupaTowaru { get => pci; set => pci = value; }
-        public string NumerRodzaju { get => pcj; set => pcj = value; }
-        public string NazwaRodzaju { get => pck; set => pck = value; }
+        public int Id { get => _Id; set => _Id = value; }
+        public string UUID { get => _UUID; set => _UUID = value; }
+        public string PKWUiU { get => _PKWUiU; set => _PKWUiU = value; }
+        public string NumerGrupy { get => _NumerGrupy; set => _NumerGrupy = value; }
+        public string NazwaGrupy { get => _NazwaGrupy; set => _NazwaGrupy = value; }
+        public string GrupaTowaru { get => _GrupaTowaru; set => _GrupaTowaru = value; }
+        public string NumerRodzaju { get => _NumerRodzaju; set => _NumerRodzaju = value; }
+        public string NazwaRodzaju { get => _NazwaRodzaju; set => _NazwaRodzaju = value; }
         /// <summary>
         /// Mass and prices are decimal, so sums and products do not pick up binary rounding errors.
         /// </summary>
-        public decimal Masa { get => pcl; set => pcl = value; }
-        public int Flaga { get => pcm; set => pcm = value; }
-        public DateTime Data { get => pcn; set => pcn = value; }
-        public KEZSEiE KEZSEiE { get => pco; set => pco = value; }
-        public xKEO KEO { get => pcp; set => pcp = value; }
-        public int Typ { get => pcq; set => pcq = value; }
-        public int ZrodloPochodzenia { get => pcr; set => pcr = value; }
-        public decimal CenaNetto { get => pcs; set => pcs = value; }
-        public decimal WartoscNetto { get => pct; set => pct = value; }
-        public string Jednostka { get => pcu; set => pcu = value; }
-        public int Magazyn { get => pcv; set => pcv = value; }
-        public int Oddzial { get => pcw; set => pcw = value; }
-        public string OpisTowaru { get => pcx; set => pcx = value; }
-        public string Komentarz { get => pcy; set => pcy = value; }
-        public int IloscSztuk { get => pcz; set => pcz = value; }
-        public string NumerRejestracyjny { get => pda; set => pda = value; }
-        public string KodOdpadu { get => pdb; set => pdb = value; }
-        public string RodzajOdpadu { get => pdc; set => pdc = value; }
-        public decimal CenaZrodlowa { get => pdd; set => pdd = value; }
-        public Allemex.Kontrahenci.xKontrahent Wprowadzajacy { get => pde; set => pde = value; }
-        public bool BezEwidencji { get => pdf; set => pdf = value; }
-        public decimal KosztMagazynowy { get => pdg; set => pdg = value; }
+        public decimal Masa { get => _Masa; set => _Masa = value; }
+        public int Flaga { get => _Flaga; set => _Flaga = value; }
+        public DateTime Data { get => _Data; set => _Data = value; }
+        public KEZSEiE KEZSEiE { get => _KEZSEiE; set => _KEZSEiE = value; }
+        public xKEO KEO { get => _KEO; set => _KEO = value; }
+        public int Typ { get => _Typ; set => _Typ = value; }
+        public int ZrodloPochodzenia { get => _ZrodloPochodzenia; set => _ZrodloPochodzenia = value; }
+        public decimal CenaNetto { get => _CenaNetto; set => _CenaNetto = value; }
+        public decimal WartoscNetto { get => _WartoscNetto; set => _WartoscNetto = value; }
+        public string Jednostka { get => _Jednostka; set => _Jednostka = value; }
+        public int Magazyn { get => _Magazyn; set => _Magazyn = value; }
+        public int Oddzial { get => _Oddzial; set => _Oddzial = value; }
+        public string OpisTowaru { get => _OpisTowaru; set => _OpisTowaru = value; }
+        public string Komentarz { get => _Komentarz; set => _Komentarz = value; }
+        public int IloscSztuk { get => _IloscSztuk; set => _IloscSztuk = value; }
+        public string NumerRejestracyjny { get => _NumerRejestracyjny; set => _NumerRejestracyjny = value; }
+        public string KodOdpadu { get => _KodOdpadu; set => _KodOdpadu = value; }
+        public string RodzajOdpadu { get => _RodzajOdpadu; set => _RodzajOdpadu = value; }
+        public decimal CenaZrodlowa { get => _CenaZrodlowa; set => _CenaZrodlowa = value; }
+        public Allemex.Kontrahenci.xKontrahent Wprowadzajacy { get => _Wprowadzajacy; set => _Wprowadzajacy = value; }
+        public bool BezEwidencji { get => _BezEwidencji; set => _BezEwidencji = value; }
+        public decimal KosztMagazynowy { get => _KosztMagazynowy; set => _KosztMagazynowy = value; }
         /// <summary>
         /// The three source-document ids start at -1 for a model built without an entry, which
         /// tells them apart from id 0.
         /// </summary>
-        public int IdPozycjiDokumentuZrodlowego { get => pdh; set => pdh = value; }
-        public int TypDokumentuZrodlowego { get => pdi; set => pdi = value; }
-        public int IdDokumentuZrodlowego { get => pdj; set => pdj = value; }
-        public string UUID_DokumentuZrodlowego { get => pdk; set => pdk = value; }
-        public string UUID_PozycjiDokumentuZrodlowego { get => pdl; set => pdl = value; }
+        public int IdPozycjiDokumentuZrodlowego { get => _IdPozycjiDokumentuZrodlowego; set => _IdPozycjiDokumentuZrodlowego = value; }
+        public int TypDokumentuZrodlowego { get => _TypDokumentuZrodlowego; set => _TypDokumentuZrodlowego = value; }
+        public int IdDokumentuZrodlowego { get => _IdDokumentuZrodlowego; set => _IdDokumentuZrodlowego = value; }
+        public string UUID_DokumentuZrodlowego { get => _UUID_DokumentuZrodlowego; set => _UUID_DokumentuZrodlowego = value; }
+        public string UUID_PozycjiDokumentuZrodlowego { get => _UUID_PozycjiDokumentuZrodlowego; set => _UUID_PozycjiDokumentuZrodlowego = value; }
         /// <summary>
         /// Set from the entry's own flag; the parameterless constructor leaves it false.
         /// </summary>
-        public bool Nowa { get => pdm; set => pdm = value; }
+        public bool Nowa { get => _Nowa; set => _Nowa = value; }
     }
 }
