@@ -1155,7 +1155,7 @@ namespace Allemex.Odpady
             if (dane != null && dane.Miesiace.Count == 8)
             {
 
-                Allemex.DPO_Generowanie.DaneDecyzjaDPO2 xx;
+                Allemex.DPO_Generowanie.DaneDecyzjaDPO2 daneMiesiecy;
 
                 if (Kontrahent_Szukaj != null)
 
@@ -1166,78 +1166,78 @@ namespace Allemex.Odpady
                     if (Kontrahent_Szukaj.Text != null)
 
                     {
-                        xx = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString(), Kontrahent_Szukaj.Text);
+                        daneMiesiecy = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString(), Kontrahent_Szukaj.Text);
                     }
                     else
                     {
-                        xx = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString());
+                        daneMiesiecy = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString());
                     }
                 }
                 else
                 {
-                    xx = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString());
+                    daneMiesiecy = dbd.ZaladujMiesiaceDoDPOFormatki(decyzja.EditValue.ToString(), rok.EditValue.ToString());
 
                 }
 
-                if (xx != null)
+                if (daneMiesiecy != null)
                 {
-                    // Indices 0 to 7 of xx.Miesiace are months 1 to 8, and fewer than eight
+                    // Indices 0 to 7 of daneMiesiecy.Miesiace are months 1 to 8, and fewer than eight
                     // entries throws ArgumentOutOfRangeException. Rows map as w1 wielomateriałowe,
                     // w2 pozostałe, w3 zawierajace, w4 elektryczny, w5 elektronicze, w6
                     // certyfikowane.
-                    w1_m1.Text = xx.Miesiace[0].wielomateriałowe.ToString();
-                    w1_m2.Text = xx.Miesiace[1].wielomateriałowe.ToString();
-                    w1_m3.Text = xx.Miesiace[2].wielomateriałowe.ToString();
-                    w1_m4.Text = xx.Miesiace[3].wielomateriałowe.ToString();
-                    w1_m5.Text = xx.Miesiace[4].wielomateriałowe.ToString();
-                    w1_m6.Text = xx.Miesiace[5].wielomateriałowe.ToString();
-                    w1_m7.Text = xx.Miesiace[6].wielomateriałowe.ToString();
-                    w1_m8.Text = xx.Miesiace[7].wielomateriałowe.ToString();
+                    w1_m1.Text = daneMiesiecy.Miesiace[0].wielomateriałowe.ToString();
+                    w1_m2.Text = daneMiesiecy.Miesiace[1].wielomateriałowe.ToString();
+                    w1_m3.Text = daneMiesiecy.Miesiace[2].wielomateriałowe.ToString();
+                    w1_m4.Text = daneMiesiecy.Miesiace[3].wielomateriałowe.ToString();
+                    w1_m5.Text = daneMiesiecy.Miesiace[4].wielomateriałowe.ToString();
+                    w1_m6.Text = daneMiesiecy.Miesiace[5].wielomateriałowe.ToString();
+                    w1_m7.Text = daneMiesiecy.Miesiace[6].wielomateriałowe.ToString();
+                    w1_m8.Text = daneMiesiecy.Miesiace[7].wielomateriałowe.ToString();
 
-                    w2_m1.Text = xx.Miesiace[0].pozostałe.ToString();
-                    w2_m2.Text = xx.Miesiace[1].pozostałe.ToString();
-                    w2_m3.Text = xx.Miesiace[2].pozostałe.ToString();
-                    w2_m4.Text = xx.Miesiace[3].pozostałe.ToString();
-                    w2_m5.Text = xx.Miesiace[4].pozostałe.ToString();
-                    w2_m6.Text = xx.Miesiace[5].pozostałe.ToString();
-                    w2_m7.Text = xx.Miesiace[6].pozostałe.ToString();
-                    w2_m8.Text = xx.Miesiace[7].pozostałe.ToString();
+                    w2_m1.Text = daneMiesiecy.Miesiace[0].pozostałe.ToString();
+                    w2_m2.Text = daneMiesiecy.Miesiace[1].pozostałe.ToString();
+                    w2_m3.Text = daneMiesiecy.Miesiace[2].pozostałe.ToString();
+                    w2_m4.Text = daneMiesiecy.Miesiace[3].pozostałe.ToString();
+                    w2_m5.Text = daneMiesiecy.Miesiace[4].pozostałe.ToString();
+                    w2_m6.Text = daneMiesiecy.Miesiace[5].pozostałe.ToString();
+                    w2_m7.Text = daneMiesiecy.Miesiace[6].pozostałe.ToString();
+                    w2_m8.Text = daneMiesiecy.Miesiace[7].pozostałe.ToString();
 
-                    w3_m1.Text = xx.Miesiace[0].zawierajace.ToString();
-                    w3_m2.Text = xx.Miesiace[1].zawierajace.ToString();
-                    w3_m3.Text = xx.Miesiace[2].zawierajace.ToString();
-                    w3_m4.Text = xx.Miesiace[3].zawierajace.ToString();
-                    w3_m5.Text = xx.Miesiace[4].zawierajace.ToString();
-                    w3_m6.Text = xx.Miesiace[5].zawierajace.ToString();
-                    w3_m7.Text = xx.Miesiace[6].zawierajace.ToString();
-                    w3_m8.Text = xx.Miesiace[7].zawierajace.ToString();
+                    w3_m1.Text = daneMiesiecy.Miesiace[0].zawierajace.ToString();
+                    w3_m2.Text = daneMiesiecy.Miesiace[1].zawierajace.ToString();
+                    w3_m3.Text = daneMiesiecy.Miesiace[2].zawierajace.ToString();
+                    w3_m4.Text = daneMiesiecy.Miesiace[3].zawierajace.ToString();
+                    w3_m5.Text = daneMiesiecy.Miesiace[4].zawierajace.ToString();
+                    w3_m6.Text = daneMiesiecy.Miesiace[5].zawierajace.ToString();
+                    w3_m7.Text = daneMiesiecy.Miesiace[6].zawierajace.ToString();
+                    w3_m8.Text = daneMiesiecy.Miesiace[7].zawierajace.ToString();
 
-                    w4_m1.Text = xx.Miesiace[0].elektryczny.ToString();
-                    w4_m2.Text = xx.Miesiace[1].elektryczny.ToString();
-                    w4_m3.Text = xx.Miesiace[2].elektryczny.ToString();
-                    w4_m4.Text = xx.Miesiace[3].elektryczny.ToString();
-                    w4_m5.Text = xx.Miesiace[4].elektryczny.ToString();
-                    w4_m6.Text = xx.Miesiace[5].elektryczny.ToString();
-                    w4_m7.Text = xx.Miesiace[6].elektryczny.ToString();
-                    w4_m8.Text = xx.Miesiace[7].elektryczny.ToString();
+                    w4_m1.Text = daneMiesiecy.Miesiace[0].elektryczny.ToString();
+                    w4_m2.Text = daneMiesiecy.Miesiace[1].elektryczny.ToString();
+                    w4_m3.Text = daneMiesiecy.Miesiace[2].elektryczny.ToString();
+                    w4_m4.Text = daneMiesiecy.Miesiace[3].elektryczny.ToString();
+                    w4_m5.Text = daneMiesiecy.Miesiace[4].elektryczny.ToString();
+                    w4_m6.Text = daneMiesiecy.Miesiace[5].elektryczny.ToString();
+                    w4_m7.Text = daneMiesiecy.Miesiace[6].elektryczny.ToString();
+                    w4_m8.Text = daneMiesiecy.Miesiace[7].elektryczny.ToString();
 
-                    w5_m1.Text = xx.Miesiace[0].elektronicze.ToString();
-                    w5_m2.Text = xx.Miesiace[1].elektronicze.ToString();
-                    w5_m3.Text = xx.Miesiace[2].elektronicze.ToString();
-                    w5_m4.Text = xx.Miesiace[3].elektronicze.ToString();
-                    w5_m5.Text = xx.Miesiace[4].elektronicze.ToString();
-                    w5_m6.Text = xx.Miesiace[5].elektronicze.ToString();
-                    w5_m7.Text = xx.Miesiace[6].elektronicze.ToString();
-                    w5_m8.Text = xx.Miesiace[7].elektronicze.ToString();
+                    w5_m1.Text = daneMiesiecy.Miesiace[0].elektronicze.ToString();
+                    w5_m2.Text = daneMiesiecy.Miesiace[1].elektronicze.ToString();
+                    w5_m3.Text = daneMiesiecy.Miesiace[2].elektronicze.ToString();
+                    w5_m4.Text = daneMiesiecy.Miesiace[3].elektronicze.ToString();
+                    w5_m5.Text = daneMiesiecy.Miesiace[4].elektronicze.ToString();
+                    w5_m6.Text = daneMiesiecy.Miesiace[5].elektronicze.ToString();
+                    w5_m7.Text = daneMiesiecy.Miesiace[6].elektronicze.ToString();
+                    w5_m8.Text = daneMiesiecy.Miesiace[7].elektronicze.ToString();
 
-                    w6_m1.Text = xx.Miesiace[0].certyfikowane.ToString();
-                    w6_m2.Text = xx.Miesiace[1].certyfikowane.ToString();
-                    w6_m3.Text = xx.Miesiace[2].certyfikowane.ToString();
-                    w6_m4.Text = xx.Miesiace[3].certyfikowane.ToString();
-                    w6_m5.Text = xx.Miesiace[4].certyfikowane.ToString();
-                    w6_m6.Text = xx.Miesiace[5].certyfikowane.ToString();
-                    w6_m7.Text = xx.Miesiace[6].certyfikowane.ToString();
-                    w6_m8.Text = xx.Miesiace[7].certyfikowane.ToString();
+                    w6_m1.Text = daneMiesiecy.Miesiace[0].certyfikowane.ToString();
+                    w6_m2.Text = daneMiesiecy.Miesiace[1].certyfikowane.ToString();
+                    w6_m3.Text = daneMiesiecy.Miesiace[2].certyfikowane.ToString();
+                    w6_m4.Text = daneMiesiecy.Miesiace[3].certyfikowane.ToString();
+                    w6_m5.Text = daneMiesiecy.Miesiace[4].certyfikowane.ToString();
+                    w6_m6.Text = daneMiesiecy.Miesiace[5].certyfikowane.ToString();
+                    w6_m7.Text = daneMiesiecy.Miesiace[6].certyfikowane.ToString();
+                    w6_m8.Text = daneMiesiecy.Miesiace[7].certyfikowane.ToString();
 
 
 

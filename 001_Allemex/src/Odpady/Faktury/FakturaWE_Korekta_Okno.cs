@@ -255,7 +255,7 @@ namespace Allemex.Odpady.Faktury
             {
                 // Mail is sent only to a buyer who has an address flagged both for notification
                 // and for PDF invoices.
-                if (xModel.Nabywca.Kontakty.Any(zz => zz.Powiadamiaj == true && zz.OdbiorcaEfakturyPDF == true))
+                if (xModel.Nabywca.Kontakty.Any(kontakt => kontakt.Powiadamiaj == true && kontakt.OdbiorcaEfakturyPDF == true))
                 {
                     Wyslij(xModel.Drukuj(false, true, xModel.UUID));
                 }
