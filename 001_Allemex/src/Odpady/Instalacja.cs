@@ -364,8 +364,7 @@ namespace Allemex.Odpady
         {
             // This builds a raw SQL query from the integer Id. The result is whatever
             // DaneModulu.WyszukajString returns when no row matches.
-            string Nazwa = DaneModulu.WyszukajString(Sesja, "Select Nazwa From urzadzenia_przetwarzajace Where Id=" + IdInstalacji + "");
-            return Nazwa;
+            return DaneModulu.WyszukajString(Sesja, "Select Nazwa From urzadzenia_przetwarzajace Where Id=" + IdInstalacji + "");
         }
 
         public static void Wybierz(ComboBoxEdit Lista, int IdInstalacji)

@@ -51,8 +51,7 @@ namespace Allemex.Odpady
 
       public static XPCollection<KEOS_SeriaNumeracji> GenerujListe(Session Sesja)
       {
-         XPCollection<KEOS_SeriaNumeracji> Lista = new XPCollection<KEOS_SeriaNumeracji>(Sesja);
-         return  Lista;
+         return new XPCollection<KEOS_SeriaNumeracji>(Sesja);
       }
 
       /// <summary>

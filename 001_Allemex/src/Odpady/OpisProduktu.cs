@@ -33,8 +33,7 @@ namespace Allemex.Odpady
         /// </summary>
         public static OpisProduktu Znajdz(string Opis, List<OpisProduktu> opisy)
         {
-            OpisProduktu opis = opisy.FirstOrDefault(p => p.Opis == Opis);
-            return opis;
+            return opisy.FirstOrDefault(p => p.Opis == Opis);
         }
     }
 }

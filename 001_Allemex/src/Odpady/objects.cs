@@ -150,8 +150,7 @@ namespace Allemex.Odpady {
         /// </summary>
         public static XPCollection<RWSprzet_Seria> GenerujListe() {
             Session Sesja = Program.NoweSpojenie();
-            XPCollection<RWSprzet_Seria> Lista = new XPCollection<RWSprzet_Seria>(Sesja);
-            return Lista;
+            return new XPCollection<RWSprzet_Seria>(Sesja);
         }
 
         /// <summary>

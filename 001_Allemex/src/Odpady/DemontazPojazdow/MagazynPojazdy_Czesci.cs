@@ -519,8 +519,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         {
             get 
             {
-                bool dostepna = (IloscPrzyjeta - IloscWydana) > 0;
-                return dostepna;
+                return (IloscPrzyjeta - IloscWydana) > 0;
             }
         }
 

@@ -75,8 +75,7 @@ namespace Allemex.Odpady.Medyczne
         /// <summary>Zwraca opis rekordu</summary>
         public override string ToString()
         {
-            string xt = "Seria [" + GetType().Name + "], [" + Id + "]";
-            return xt;
+            return "Seria [" + GetType().Name + "], [" + Id + "]";
         }
         #region Obsługa
         public static XPCollection<DPU_SeriaNumeracji> GenerujListe(Session Sesja)
