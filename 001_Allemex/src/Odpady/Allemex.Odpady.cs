@@ -216,9 +216,8 @@ namespace Allemex.Odpady {
         }
         
         /// <summary>
-        /// The mapping is inverted on purpose. BezMagazynu true ("no store") yields 'Nie', and
-        /// false yields 'Tak'. Swapping the literals would reverse the meaning shown in every list
-        /// that uses this column.
+        /// Whether the document has a stock effect, the opposite of BezMagazynu: BezMagazynu true
+        /// ("no store") yields 'Nie', and false yields 'Tak'.
         /// </summary>
         [DisplayName("Skutek magazynowy")]
         [PersistentAlias("iif(BezMagazynu, \'Nie\', \'Tak\')")]

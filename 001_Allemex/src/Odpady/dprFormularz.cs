@@ -1230,8 +1230,8 @@ namespace Allemex.Odpady
     }
 
     /// <summary>
-    /// Builds the EDPO form from the header alone. An empty position list is passed on purpose, so
-    /// this form never prints the rows in Pozycje.
+    /// Builds the EDPO form from the header alone. An empty position list is passed, so this form
+    /// never prints the rows in Pozycje.
     /// </summary>
     public XtraReport Drukuj_EDPO(bool Podglad, bool Eksport, string UUID, string Strona, string Przeznaczenie)
     {

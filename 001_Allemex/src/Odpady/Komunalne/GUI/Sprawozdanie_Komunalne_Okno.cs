@@ -560,7 +560,7 @@ namespace Allemex.Odpady.Komunalne.GUI
                 {
                     if (Recykling(Proces(Odpad)))
                     {
-                        // The empty branch is deliberate. Codes on the list belong to MR_PMTS, and
+                        // The empty branch skips the codes on the list: they belong to MR_PMTS, and
                         // only the other recycled codes go to MR_BR. The two lists must stay
                         // identical so that no mass is counted twice or lost.
                         if ((Odpad.Kod == "191206")
