@@ -83,7 +83,7 @@ namespace Allemex.Odpady
                     // When Przewoznik_Rodzaj is 0 the carrier text comes from the firm's own
                     // address; any other value reads the Przewoznik contact, which must then be
                     // set or this throws.
-                    if (Przewoznik_Rodzaj == 0)
+                    if (Przewoznik_Rodzaj == (int)Rodzaj_Przewoznika.Wlasny)
                         return String.Concat(Firma.Opis,Environment.NewLine, Firma.Opis_Ulica," ",Firma.Opis_Lokal, Environment.NewLine, Firma.Opis_KodPocztowy," ",Firma.Opis_Miejscowosc);
                     else
                         return String.Concat(Przewoznik.OpisPelny, Environment.NewLine, Przewoznik.Ulica_Opis);
