@@ -446,20 +446,20 @@ namespace Allemex.Odpady
         // not "Brak".
         if (this.KEOP == null)
           return "Brak";
-        string str1 = "";
+        string numery = "";
         foreach (KEOP_PrzyjetyPojazd keopPojazd in ((XPBaseCollection) this.KEOP.BDO_PrzyjetePojazdy).Cast<KEOP_PrzyjetyPojazd>().ToList<KEOP_PrzyjetyPojazd>())
         {
           // Each vehicle line must have a KEOPZ; a line without one throws NullReferenceException
           // while the text is built.
-          string str2 = keopPojazd.NumerRejestracyjny;
+          string numer = keopPojazd.NumerRejestracyjny;
           // The separator goes before every number except the first, so two vehicles give "A, B"
-          // with no trailing comma. A first number that is itself empty leaves str1 empty, and the
+          // with no trailing comma. A first number that is itself empty leaves numery empty, and the
           // next number then gets no separator.
-          if (!(str1 == ""))
-            str2 = ", " + str2;
-          str1 += str2;
+          if (!(numery == ""))
+            numer = ", " + numer;
+          numery += numer;
         }
-        return str1;
+        return numery;
       }
     }
 
