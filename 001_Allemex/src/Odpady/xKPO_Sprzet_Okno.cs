@@ -424,8 +424,7 @@ namespace Allemex.Odpady
                 // added; a further 5-character part would give 27 and is skipped.
                 string text = FakturaOkno.WyciagnijIdentyfikator(cmbKontrahent.GetColumnValue("PeselNip").ToString(), cmbKontrahent.GetColumnValue("DowodRegon").ToString(), cmbKontrahent.GetColumnValue("KodKontrahenta").ToString());
                 string[] array = cmbKontrahent.GetColumnValue("Nazwa1").ToString().Split(new char[] { ';' });
-                string[] array2 = array;
-                foreach (string text2 in array2)
+                foreach (string text2 in array)
                 {
                     if (text.Length + text2.Length + 1 <= 25)
                     {
