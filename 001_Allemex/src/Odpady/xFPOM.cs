@@ -499,7 +499,7 @@ namespace Allemex.Odpady
       {
         if (string.IsNullOrEmpty(pozycja.KodTowaru))
           continue;
-        Towar towar = this.Session.FindObject<Towar>(CriteriaOperator.FromLambda<Towar>((Expression<Func<Towar, bool>>) (t => t.KodTowaru == pozycja.KodTowaru)));
+        Towar towar = this.Session.FindObject<Towar>(CriteriaOperator.FromLambda<Towar>(t => t.KodTowaru == pozycja.KodTowaru));
         if (towar != null && towar.Nieaktywny)
         {
           usuniete.Add(pozycja.KodTowaru);
@@ -765,7 +765,7 @@ namespace Allemex.Odpady
     public static bool CzyIstnieje(Session sesja, string Numer, DateTime DataWystawienia)
     {
       bool flag = false;
-      using (XPCollection xpCollection = new XPCollection(sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>((Expression<Func<xFPOM, bool>>) (d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year))))
+      using (XPCollection xpCollection = new XPCollection(sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>(d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year)))
       {
         if (xpCollection.Count > 0)
           flag = true;
@@ -1402,7 +1402,7 @@ namespace Allemex.Odpady
     public void Drukuj_SzablonUzytkownika(bool Podglad, string UUID)
     {
       XPCollection xpCollection = new XPCollection(this.Session, typeof (xKontrolaWydrukow));
-      xpCollection.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
+      xpCollection.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>(p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true);
       if (xpCollection.Count == 0 || xpCollection.Count != 1)
         return;
       xKontrolaWydrukow result = xpCollection[0] as xKontrolaWydrukow;
@@ -1435,7 +1435,7 @@ namespace Allemex.Odpady
       inna2022.EnableMarginsExemption = true;
       using (XPCollection xpCollection1 = new XPCollection(this.Session, typeof (xKontrolaWydrukow)))
       {
-        xpCollection1.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>((Expression<Func<xKontrolaWydrukow, bool>>) (p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true));
+        xpCollection1.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>(p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true);
         if (xpCollection1.Count > 0)
           inna2022.BindingDataExtenGet.Add(this.Session.GetGCRecord(((xKontrolaWydrukow) xpCollection1[0]).GCRecord));
       }
