@@ -717,10 +717,10 @@ namespace Allemex.Odpady
       xDokumenty2 xdokumenty2 = new xDokumenty2(StartupPath.nmdSession);
       XPCollection collection = new XPCollection(xdokumenty2, typeof (xFPOM));
       int count = collection.Count;
-      foreach (xFPOM firma in collection)
+      foreach (xFPOM dokument in collection)
       {
-        firma.Firma.Tag = "OMEGA2015_F1";
-        firma.Save();
+        dokument.Firma.Tag = "OMEGA2015_F1";
+        dokument.Save();
       }
       iMessageBox.Show("Finished " + count.ToString());
     }
@@ -1166,8 +1166,8 @@ namespace Allemex.Odpady
       }
       else
       {
-        PCC_PlatnikViewModel day = this.GetPCC();
-        if (PCC_Interaction.WyslijPCCDoMonitu(blad_ViewModel, day))
+        PCC_PlatnikViewModel platnik = this.GetPCC();
+        if (PCC_Interaction.WyslijPCCDoMonitu(blad_ViewModel, platnik))
         {
           this.Flaga_ZaplaconoPCC = true;
           this.Save();
