@@ -99,7 +99,7 @@ namespace Allemex.Odpady
 
             // Przypisanie reszty wartości do pól
             xModel.Opis = opis.Text;
-            xModel.MocPrzerobowa = (decimal)moc_przerobowa.Value;
+            xModel.MocPrzerobowa = moc_przerobowa.Value;
             xModel.Adres_Ulica = Adres_Ulica.Text;
             xModel.Adres_KodPocztowy = Adres_KodPocztowy.Text;
             xModel.Adres_Miasto = Adres_Miasto.Text;
@@ -113,13 +113,13 @@ namespace Allemex.Odpady
             xModel.RodzajInstalacji = (RodzajInstalacji.SelectedIndex + 1).ToString();
             xModel.TypPrzetwarzania = (cmbTypPrzetwarzania.SelectedIndex + 1).ToString();
 
-            xModel.Decyzja_IloscDopuszczona = (decimal)Decyzja_IloscDopuszczona.Value;
-            xModel.Decyzja_IloscDopuszczona_CzescMechaniczna = (decimal)Decyzja_IloscDopuszczona_CzescMechaniczna.Value;
-            xModel.Decyzja_IloscDopuszczona_CzescBiologiczna = (decimal)Decyzja_IloscDopuszczona_CzescBiologiczna.Value;
-            xModel.Decyzja_MocProjektowana = (decimal)Decyzja_MocProjektowana.Value;
-            xModel.Decyzja_MocProjektowana_CzescMechaniczna = (decimal)Decyzja_MocProjektowana_CzescMechaniczna.Value;
-            xModel.Decyzja_MocProjektowana_CzescBiologiczna = (decimal)Decyzja_MocProjektowana_CzescBiologiczna.Value;
-            xModel.Decyzja_IloscSiarczanowChlorkow = (decimal)Decyzja_IloscSiarczanowChlorkow.Value;
+            xModel.Decyzja_IloscDopuszczona = Decyzja_IloscDopuszczona.Value;
+            xModel.Decyzja_IloscDopuszczona_CzescMechaniczna = Decyzja_IloscDopuszczona_CzescMechaniczna.Value;
+            xModel.Decyzja_IloscDopuszczona_CzescBiologiczna = Decyzja_IloscDopuszczona_CzescBiologiczna.Value;
+            xModel.Decyzja_MocProjektowana = Decyzja_MocProjektowana.Value;
+            xModel.Decyzja_MocProjektowana_CzescMechaniczna = Decyzja_MocProjektowana_CzescMechaniczna.Value;
+            xModel.Decyzja_MocProjektowana_CzescBiologiczna = Decyzja_MocProjektowana_CzescBiologiczna.Value;
+            xModel.Decyzja_IloscSiarczanowChlorkow = Decyzja_IloscSiarczanowChlorkow.Value;
 
             // Wprowadzanie informacji o rodzajach instalacji
             xModel.RodzajInstalacji_Kompostowanie = RodzajInstalacji_Kompostowanie.Checked;

@@ -123,7 +123,7 @@ namespace Allemex.Odpady
             {
                 _xModel.MagazynPozycja.Save();
 
-                _xModel.MagazynPozycja.WydanaIlosc = (decimal)Wydano.Value;
+                _xModel.MagazynPozycja.WydanaIlosc = Wydano.Value;
             }
             Close();
         }

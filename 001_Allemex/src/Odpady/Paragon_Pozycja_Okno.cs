@@ -179,7 +179,7 @@ namespace Allemex.Odpady
                 NazwaCzesci.Text = ((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).NazwaTowaru;
                 // Picking a part replaces any typed price with that part's gross price. Clearing
                 // the pick sets the name and price to empty and 0.
-                Cena.Value = (decimal)((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).Cena;
+                Cena.Value = ((Paragon_Pozycja)SzukajCzesci.GetSelectedDataRow()).Cena;
             }
 
             else

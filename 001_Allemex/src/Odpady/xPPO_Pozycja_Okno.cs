@@ -361,13 +361,13 @@ namespace Allemex.Odpady
             // The scaled quantity is the base for the value. For example, 2.5 at index 1 gives
             // 2500, and at a price of 0.40 that gives 1000. The value shown in WartoscNetto is not
             // used here.
-            xModel.IloscTowaru = (decimal)( IloscTowaru.Value * (decimal)opk_j);
+            xModel.IloscTowaru = IloscTowaru.Value * (decimal)opk_j;
             xModel.WartoscNetto = xModel.IloscTowaru * xModel.CenaNetto;
             // The gross value is stored equal to the net value; no tax is applied.
             xModel.WartoscBrutto = xModel.WartoscNetto;
             // The recycler quantity is scaled by the same factor as the main quantity so the two
             // stay in one unit.
-            xModel.PrzekazanoDoRecyklera = (decimal)(PrzekazanoDoRecyklera.Value * (decimal)opk_j);
+            xModel.PrzekazanoDoRecyklera = PrzekazanoDoRecyklera.Value * (decimal)opk_j;
             xModel.Jednostka = cmbJ.Text;
 
                 xModel.Zawartosc_CU = Zawartosc_CU.Value;

@@ -496,7 +496,7 @@ namespace Allemex.Odpady
             if (this.Waluta.EditValue == null) return;
 
             if (xModel.Dokument.Waluta == "PLN") Waluta_Cena.Visible = false;
-            xModel.Waluta_Cena = (decimal)Waluta_Cena.Value;
+            xModel.Waluta_Cena = Waluta_Cena.Value;
         }
 
         private void MenuTowar_PelnyCennik_ItemClick(object sender, ItemClickEventArgs e)

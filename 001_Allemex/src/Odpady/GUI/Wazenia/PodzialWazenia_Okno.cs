@@ -69,7 +69,7 @@ namespace Allemex.Odpady.GUI.Wazenia
             }
 
             // Masa netto
-            decimal _masa = (decimal)Nowa_MasaNetto.Value;
+            decimal _masa = Nowa_MasaNetto.Value;
             byte _powtorzenia = 0;
             // Lowers the entry in 0.050 steps until all portions fit the total. For total 10.000,
             // portions 7.000 and entry 3.120, it tries 3.070 and 3.020, then 2.970 fits.
@@ -95,7 +95,7 @@ namespace Allemex.Odpady.GUI.Wazenia
             item.MasaNetto = _masa;
             
             // Masa kontrahent
-            _masa = (decimal)Nowa_Masa_Kontrahent.Value;
+            _masa = Nowa_Masa_Kontrahent.Value;
             _powtorzenia = 0;
             // Same trimming against the contractor mass total.
             while (xModel.PodzialyWazenia.Sum(x => x.Masa_Kontrahent) + _masa > xModel.Masa_Kontrahent)
@@ -110,7 +110,7 @@ namespace Allemex.Odpady.GUI.Wazenia
             item.Masa_Kontrahent = _masa;
             
             // Zanieczyszczenia
-            _masa = (decimal)Nowa_Zanieczyszczenia.Value;
+            _masa = Nowa_Zanieczyszczenia.Value;
             _powtorzenia = 0;
             // Same trimming against the contamination total; this field is not prefilled on Load.
             while (xModel.PodzialyWazenia.Sum(x => x.Zanieczyszczenia) + _masa > xModel.Zanieczyszczenia)
