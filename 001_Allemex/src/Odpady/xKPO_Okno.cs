@@ -1567,7 +1567,7 @@ namespace Allemex.Odpady
                     return;
                 }
                 var ilChange = new xKontrahent_Zmien();
-                ilChange.IdKontrahenta = (int)_dokument.KontrahentSouD.Id;
+                ilChange.IdKontrahenta = _dokument.KontrahentSouD.Id;
                 ilChange.Sesja = Sesja;
 
                 if (ilChange.ShowDialog(this) == DialogResult.OK)
@@ -1612,7 +1612,7 @@ namespace Allemex.Odpady
                     return;
                 }
                 var ilChange = new xKontrahent_Zmien();
-                ilChange.IdKontrahenta = (int)_dokument.KontrahentNaDok.Id;
+                ilChange.IdKontrahenta = _dokument.KontrahentNaDok.Id;
                 ilChange.Sesja = Sesja;
 
                 if (ilChange.ShowDialog(this) == DialogResult.OK)
