@@ -342,7 +342,7 @@ namespace Allemex.Odpady
         // The getter always returns the sum of KosztMagazynowy over the Odpady and Sprzet lines
         // and never reads fKosztMagazynowy, so a value given to the setter is stored and
         // change-tracked but never read back here. With no lines the result is 0.
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.KosztMagazynowy)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.KosztMagazynowy));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.KosztMagazynowy) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.KosztMagazynowy);
       }
       // Assigning goes through SetPropertyValue, so XPO still marks the object as changed even
       // though the getter ignores the stored field.
@@ -471,7 +471,7 @@ namespace Allemex.Odpady
         // Total quantity across waste and equipment lines together, e.g. waste lines of 1.5 and 2
         // plus an equipment line of 0.5 give 4. Loading the collections hits the database the
         // first time they are read.
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.Ilosc)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.Ilosc));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.Ilosc) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.Ilosc);
       }
     }
 
@@ -482,7 +482,7 @@ namespace Allemex.Odpady
       {
         // The Mg total follows the same rule as Masa, summing IloscMg from both collections; it
         // does no unit conversion itself.
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.IloscMg)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.IloscMg));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.IloscMg) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.IloscMg);
       }
     }
 
@@ -493,7 +493,7 @@ namespace Allemex.Odpady
       {
         // The received total adds the received part of every waste and equipment line; with no
         // lines it is 0.
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.IloscMg_Przyjeto)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.IloscMg_Przyjeto));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.IloscMg_Przyjeto) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.IloscMg_Przyjeto);
       }
     }
 
@@ -502,7 +502,7 @@ namespace Allemex.Odpady
     {
       get
       {
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.Ilosc_Przyjeto)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.Ilosc_Przyjeto));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.Ilosc_Przyjeto) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.Ilosc_Przyjeto);
       }
     }
 
@@ -513,7 +513,7 @@ namespace Allemex.Odpady
       {
         // The handed-over total adds the handed-over part of every waste and equipment line; with
         // no lines it is 0.
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.IloscMg_Przekazano)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.IloscMg_Przekazano));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.IloscMg_Przekazano) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.IloscMg_Przekazano);
       }
     }
 
@@ -522,7 +522,7 @@ namespace Allemex.Odpady
     {
       get
       {
-        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>((Func<xKPOEXP_Odpady, Decimal>) (p => p.Ilosc_Przekazano)) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>((Func<xKPOEXP_Sprzet, Decimal>) (p => p.Ilosc_Przekazano));
+        return ((XPBaseCollection) this.Odpady).Cast<xKPOEXP_Odpady>().Sum<xKPOEXP_Odpady>(p => p.Ilosc_Przekazano) + ((XPBaseCollection) this.Sprzet).Cast<xKPOEXP_Sprzet>().Sum<xKPOEXP_Sprzet>(p => p.Ilosc_Przekazano);
       }
     }
 
