@@ -979,7 +979,7 @@ namespace Allemex.Odpady
             if (Wystawca?.Id == xModel.IdKontrahentPrzekazujacy && !xModel.WlasnaInstalacja)
                 action = false;
 
-            if (Wystawca?.Id != xModel.IdKontrahentPrzekazujacy && xModel.Rodzaj == 1)
+            if (Wystawca?.Id != xModel.IdKontrahentPrzekazujacy && xModel.Rodzaj == xKPO.RodzajDokumnetu_Przyjecie)
                 przyjecie = true;
 
             if (xLogowanie.Firma_Pobierz().WymagajNrKEO_WydajCzyPrzyjmij && xModel.IdInstalacji == null)
