@@ -11,7 +11,7 @@ namespace Allemex.Odpady {
     /// it with DialogResult.Cancel; the OK button saves the line and closes it with OK.
     /// </summary>
     public class DefinicjaTowaruCenaOkno : DevExpress.XtraEditors.XtraForm {
-        Towar_CenaDodatkowa nnf;
+        Towar_CenaDodatkowa _DefinicjaCeny;
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.SimpleButton PrzyciskAnuluj;
         private DevExpress.XtraEditors.SimpleButton PrzyciskOK;
@@ -29,16 +29,16 @@ namespace Allemex.Odpady {
         /// the reference.
         /// </summary>
         public Towar_CenaDodatkowa DefinicjaCeny {
-            get => nnf;
+            get => _DefinicjaCeny;
             set {
-                nnf = value;
+                _DefinicjaCeny = value;
             }
         }
 
         private void DefinicjaTowaruCenaOkno_Load(object sender, EventArgs e) {
-            if (nnf == null) return;
-            nazwa.Text = nnf.Nazwa;
-            cena.Value = nnf.Cena;
+            if (_DefinicjaCeny == null) return;
+            nazwa.Text = _DefinicjaCeny.Nazwa;
+            cena.Value = _DefinicjaCeny.Cena;
         }
 
         /// <summary>
@@ -46,9 +46,9 @@ namespace Allemex.Odpady {
         /// window does.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e) {
-            nnf.Nazwa = nazwa.Text;
-            nnf.Cena = cena.Value;
-            nnf.Save();
+            _DefinicjaCeny.Nazwa = nazwa.Text;
+            _DefinicjaCeny.Cena = cena.Value;
+            _DefinicjaCeny.Save();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

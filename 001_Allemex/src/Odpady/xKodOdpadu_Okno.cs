@@ -11,8 +11,8 @@ namespace Allemex.Odpady
         /// <summary>
         /// Sesja is only stored; saving below goes through the record's own session, not this one.
         /// </summary>
-        DevExpress.Xpo.UnitOfWork buw;
-        xKodOdpadu bux;
+        DevExpress.Xpo.UnitOfWork _Sesja;
+        xKodOdpadu _xModel;
 
         //---------------------------------------------------------------------------------------
         public xKodOdpadu_Okno()
@@ -25,28 +25,28 @@ namespace Allemex.Odpady
         //---------------------------------------------------------------------------------------
         public UnitOfWork Sesja
         {
-            get { return buw; }
-            set { buw = value; }
+            get { return _Sesja; }
+            set { _Sesja = value; }
         }
 
         //---------------------------------------------------------------------------------------
         public xKodOdpadu xModel
         {
-            get { return bux; }
+            get { return _xModel; }
             // Fills every editor from the record at once, so assign this after construction; a
             // null value throws on the first field read.
             set
             {
-                bux = value;
+                _xModel = value;
 
-                Kod.Text = bux.Kod;
-                Rodzaj.Text = bux.Rodzaj;
-                Komunalne.Checked = bux.Komunalne;
-                Zablokowany.Checked = bux.Zablokowany;
-                Biodegradowalne.Checked = bux.Biodegradowalne;
-                SelektywnieZbierane.Checked = bux.SelektywnieZbierane;
-                Budowlane.Checked = bux.Budowlane;
-                Niebezpieczne.Checked = bux.Niebezpieczne;
+                Kod.Text = _xModel.Kod;
+                Rodzaj.Text = _xModel.Rodzaj;
+                Komunalne.Checked = _xModel.Komunalne;
+                Zablokowany.Checked = _xModel.Zablokowany;
+                Biodegradowalne.Checked = _xModel.Biodegradowalne;
+                SelektywnieZbierane.Checked = _xModel.SelektywnieZbierane;
+                Budowlane.Checked = _xModel.Budowlane;
+                Niebezpieczne.Checked = _xModel.Niebezpieczne;
             }
         }
 
@@ -59,19 +59,19 @@ namespace Allemex.Odpady
             // contents, so the copy still reads what was typed.
             this.Hide();
 
-            bux.Kod = Kod.Text;
-            bux.Rodzaj = Rodzaj.Text;
-            bux.Komunalne = Komunalne.Checked;
-            bux.Zablokowany = Zablokowany.Checked;
-            bux.Biodegradowalne = Biodegradowalne.Checked;
-            bux.SelektywnieZbierane = SelektywnieZbierane.Checked;
-            bux.Budowlane = Budowlane.Checked;
-            bux.Niebezpieczne = Niebezpieczne.Checked;
+            _xModel.Kod = Kod.Text;
+            _xModel.Rodzaj = Rodzaj.Text;
+            _xModel.Komunalne = Komunalne.Checked;
+            _xModel.Zablokowany = Zablokowany.Checked;
+            _xModel.Biodegradowalne = Biodegradowalne.Checked;
+            _xModel.SelektywnieZbierane = SelektywnieZbierane.Checked;
+            _xModel.Budowlane = Budowlane.Checked;
+            _xModel.Niebezpieczne = Niebezpieczne.Checked;
 
             // Save marks the record in its session and CommitChanges writes it; a failure here
             // comes after DialogResult is already OK.
-            bux.Save();
-            bux.Session.CommitChanges();
+            _xModel.Save();
+            _xModel.Session.CommitChanges();
         }
 
         //---------------------------------------------------------------------------------------
