@@ -80,16 +80,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.StacjaDemontazu_PunktZbierania_Masa / 1000M;
+                    masaMg = this.StacjaDemontazu_PunktZbierania_Masa / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -113,16 +113,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.StacjaDemontazu_Wlasciciel_Masa / 1000M;
+                    masaMg = this.StacjaDemontazu_Wlasciciel_Masa / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -313,16 +313,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Wytwarzanie_Masa / 1000M;
+                    masaMg = this.Wytwarzanie_Masa / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -337,16 +337,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Gospodarowanie_Masa / 1000M;
+                    masaMg = this.Gospodarowanie_Masa / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -373,16 +373,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Gospodarowanie_MasaCzesci / 1000M;
+                    masaMg = this.Gospodarowanie_MasaCzesci / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -397,16 +397,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Gospodarowanie_Recykling / 1000M;
+                    masaMg = this.Gospodarowanie_Recykling / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -421,16 +421,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Gospodarowanie_OdzyskEnergii / 1000M;
+                    masaMg = this.Gospodarowanie_OdzyskEnergii / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -455,16 +455,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Gospodarowanie_Odzysk / 1000M;
+                    masaMg = this.Gospodarowanie_Odzysk / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -496,16 +496,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Masa / 1000M;
+                    masaMg = this.Przekazanie_Masa / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -537,16 +537,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Kraj_Recykling / 1000M;
+                    masaMg = this.Przekazanie_Kraj_Recykling / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -561,16 +561,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Kraj_OdzyskEnergii / 1000M;
+                    masaMg = this.Przekazanie_Kraj_OdzyskEnergii / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -585,16 +585,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Kraj_Odzysk / 1000M;
+                    masaMg = this.Przekazanie_Kraj_Odzysk / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -609,16 +609,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Kraj_Strzepiarka / 1000M;
+                    masaMg = this.Przekazanie_Kraj_Strzepiarka / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -633,16 +633,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Kraj_Unieszkodliwianie / 1000M;
+                    masaMg = this.Przekazanie_Kraj_Unieszkodliwianie / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 
@@ -660,16 +660,16 @@ namespace Allemex.DemontazPojazdow
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                decimal num;
+                decimal masaMg;
                 try
                 {
-                    num = this.Przekazanie_Zagranica / 1000M;
+                    masaMg = this.Przekazanie_Zagranica / 1000M;
                 }
                 catch
                 {
-                    num = 0;
+                    masaMg = 0;
                 }
-                return num;
+                return masaMg;
             }
         }
 

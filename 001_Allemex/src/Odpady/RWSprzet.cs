@@ -589,7 +589,7 @@ namespace Allemex.Odpady
 			IDbConnection connection = Session.DefaultSession.Connection;
 			IDbCommand dbCommand = connection.CreateCommand();
 			dbCommand.CommandText = "SELECT LinkPDF FROM DefinicjePDF WHERE RF=@RF";
-			bool flag = false;
+			bool jestDefinicja = false;
 			// The shared session connection is opened and closed here by hand; an exception before
 			// Close leaves it open, and the reader is not disposed.
 			connection.Open();
@@ -603,12 +603,12 @@ namespace Allemex.Odpady
 				string linkPDF = (dataReader["LinkPDF"] == DBNull.Value) ? "" : dataReader["LinkPDF"].ToString();
 				if (linkPDF.ToUpper().Trim() == "odbiorSprzetowWZ".ToUpper())
 				{
-					flag = true;
+					jestDefinicja = true;
 					break;
 				}
 			}
 			connection.Close();
-			if (!flag)
+			if (!jestDefinicja)
 			{
 				MessageBox.Show("Nie zdefiniowany wydruk dla RW w syfonie", "Informacja", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -641,20 +641,20 @@ namespace Allemex.Odpady
 			DataSet dataSet = new DataSet();
 			dataSet.Tables.Add(dataTable.Copy());
 			dataSet.Tables.Add(dataTable2.Copy());
-			string text = Sciezka + "RW_Sprzet.xml";
-			if (File.Exists(text))
+			string plikXml = Sciezka + "RW_Sprzet.xml";
+			if (File.Exists(plikXml))
 			{
-				File.Delete(text);
+				File.Delete(plikXml);
 			}
-			dataSet.WriteXml(text);
+			dataSet.WriteXml(plikXml);
 			// Removal runs only after the file is written, so a failed write leaves the data in
 			// place.
 			if (Wygenerowane)
 			{
-				for (int num = dataTable.Rows.Count - 1; num >= 0; num--)
+				for (int i = dataTable.Rows.Count - 1; i >= 0; i--)
 				{
-					Session.DefaultSession.ExecuteSproc("RWSprzet_usunZamowioneRW", new OperandValue(dataTable.Rows[num]["ID"]));
-					Session.DefaultSession.ExecuteSproc("RWSprzet_usunPozycje", new OperandValue(dataTable.Rows[num]["ID"]));
+					Session.DefaultSession.ExecuteSproc("RWSprzet_usunZamowioneRW", new OperandValue(dataTable.Rows[i]["ID"]));
+					Session.DefaultSession.ExecuteSproc("RWSprzet_usunPozycje", new OperandValue(dataTable.Rows[i]["ID"]));
 				}
 			}
 		}
@@ -710,10 +710,10 @@ namespace Allemex.Odpady
 			}
 			if (Wygenerowane)
 			{
-				for (int num = dataTable.Rows.Count - 1; num >= 0; num--)
+				for (int i = dataTable.Rows.Count - 1; i >= 0; i--)
 				{
-					Session.DefaultSession.ExecuteSproc("RWSprzet_usunZamowioneRW", new OperandValue(dataTable.Rows[num]["ID"]));
-					Session.DefaultSession.ExecuteSproc("RWSprzet_usunPozycje", new OperandValue(dataTable.Rows[num]["ID"]));
+					Session.DefaultSession.ExecuteSproc("RWSprzet_usunZamowioneRW", new OperandValue(dataTable.Rows[i]["ID"]));
+					Session.DefaultSession.ExecuteSproc("RWSprzet_usunPozycje", new OperandValue(dataTable.Rows[i]["ID"]));
 				}
 			}
 		}

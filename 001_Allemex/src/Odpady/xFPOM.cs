@@ -764,13 +764,13 @@ namespace Allemex.Odpady
     /// </summary>
     public static bool CzyIstnieje(Session sesja, string Numer, DateTime DataWystawienia)
     {
-      bool flag = false;
+      bool istnieje = false;
       using (XPCollection xpCollection = new XPCollection(sesja, typeof (xFPOM), CriteriaOperator.FromLambda<xFPOM>(d => string.Equals(d.Numer, Numer) && d.DataWystawienia.Year == DataWystawienia.Year)))
       {
         if (xpCollection.Count > 0)
-          flag = true;
+          istnieje = true;
       }
-      return flag;
+      return istnieje;
     }
 
     /// <summary>
@@ -1328,9 +1328,9 @@ namespace Allemex.Odpady
           this.Drukuj_2014_1(Podglad);
           break;
         case 6:
-          if (!(this.Session.GetObjectByKey<xFormatWydrukow>(this.TypWydruku) is xFormatWydrukow objectByKey))
+          if (!(this.Session.GetObjectByKey<xFormatWydrukow>(this.TypWydruku) is xFormatWydrukow format))
             break;
-          this.Drukuj_SzablonUzytkownika(Podglad, objectByKey.UUID);
+          this.Drukuj_SzablonUzytkownika(Podglad, format.UUID);
           break;
       }
     }
@@ -1433,11 +1433,11 @@ namespace Allemex.Odpady
       inna2022.SumaCalosci = this.WartoscOdpadow;
       inna2022.IloscOdpowi = this.MasaOdpadow_Mg;
       inna2022.EnableMarginsExemption = true;
-      using (XPCollection xpCollection1 = new XPCollection(this.Session, typeof (xKontrolaWydrukow)))
+      using (XPCollection kontrole = new XPCollection(this.Session, typeof (xKontrolaWydrukow)))
       {
-        xpCollection1.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>(p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true);
-        if (xpCollection1.Count > 0)
-          inna2022.BindingDataExtenGet.Add(this.Session.GetGCRecord(((xKontrolaWydrukow) xpCollection1[0]).GCRecord));
+        kontrole.Filter = CriteriaOperator.FromLambda<xKontrolaWydrukow>(p => p.UUIDFormatWydruku == UUID && p.FlagaMagazyn == true);
+        if (kontrole.Count > 0)
+          inna2022.BindingDataExtenGet.Add(this.Session.GetGCRecord(((xKontrolaWydrukow) kontrole[0]).GCRecord));
       }
       inna2022.UUID_Magazynu = result.UUID;
       // The template is loaded from the downloaded stream before Initialize and CreateDocument, so

@@ -422,18 +422,18 @@ namespace Allemex.Odpady
                 // appended only while the total stays within 25 characters. Example: a
                 // 10-character id plus a 10-character part gives 10 + 10 + 1 = 21, so the part is
                 // added; a further 5-character part would give 27 and is skipped.
-                string text = FakturaOkno.WyciagnijIdentyfikator(cmbKontrahent.GetColumnValue("PeselNip").ToString(), cmbKontrahent.GetColumnValue("DowodRegon").ToString(), cmbKontrahent.GetColumnValue("KodKontrahenta").ToString());
+                string identyfikator = FakturaOkno.WyciagnijIdentyfikator(cmbKontrahent.GetColumnValue("PeselNip").ToString(), cmbKontrahent.GetColumnValue("DowodRegon").ToString(), cmbKontrahent.GetColumnValue("KodKontrahenta").ToString());
                 string[] array = cmbKontrahent.GetColumnValue("Nazwa1").ToString().Split(new char[] { ';' });
-                foreach (string text2 in array)
+                foreach (string czesc in array)
                 {
-                    if (text.Length + text2.Length + 1 <= 25)
+                    if (identyfikator.Length + czesc.Length + 1 <= 25)
                     {
-                        text += string.Format(";{0}", text2);
+                        identyfikator += string.Format(";{0}", czesc);
                     }
                 }
                 // xModel is used without a null check, so this handler assumes a model was
                 // supplied before a contractor is chosen.
-                xModel.BDO_Kontrahent = text;
+                xModel.BDO_Kontrahent = identyfikator;
                 // GetColumnValue results are converted with ToString, so a missing or null column
                 // value throws here.
                 xModel.BDO_MiejscePrzekazaniaOdpadu = $"{cmbKontrahent.GetColumnValue("Ulica").ToString()} {cmbKontrahent.GetColumnValue("NumerDomu").ToString()} {cmbKontrahent.GetColumnValue("NumerLokalu").ToString()}, {cmbKontrahent.GetColumnValue("Miasto").ToString()}";

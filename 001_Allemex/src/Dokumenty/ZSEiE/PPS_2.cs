@@ -399,11 +399,11 @@ namespace Allemex.Dokumenty.ZSEiE
             // Heaviest rows come first, by kg. List.Sort is not stable, so rows with equal mass
             // may come out in any order.
             this.Podsumowanie.Sort((a, b) => b.Masa.CompareTo(a.Masa));
-            decimal num = this.Odpady.Sum<PPS_2_Odpad>(p => p.WartoscNetto);
-            decimal num2 = this.Sprzet.Sum<PPS_2_Sprzet>(p => p.WartoscNetto);
+            decimal wartoscOdpadow = this.Odpady.Sum<PPS_2_Odpad>(p => p.WartoscNetto);
+            decimal wartoscSprzetu = this.Sprzet.Sum<PPS_2_Sprzet>(p => p.WartoscNetto);
             // The net value is recomputed from the items every time, so any value set by hand is
             // overwritten here.
-            this.WartoscNetto = num + num2;
+            this.WartoscNetto = wartoscOdpadow + wartoscSprzetu;
             this.MasaOdpadowKg = numArray[0];
             this.MasaSprzetuKg = numArray[1];
             this.MasaOdpadowMg = numArray[2];
