@@ -1283,12 +1283,12 @@ namespace Allemex.Dokumenty.ZSEiE
                     return;
                 }
 
-                PPS_2_Okno_Pozycja_Odpady oknoSprzetu = new PPS_2_Okno_Pozycja_Odpady();
-                oknoSprzetu.xOdpad = odpad;
-                MDIWspolne.UstawWlasciciela(this, oknoSprzetu);
-                oknoSprzetu.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                oknoSprzetu.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                oknoSprzetu.Show();
+                PPS_2_Okno_Pozycja_Odpady oknoOdpadu = new PPS_2_Okno_Pozycja_Odpady();
+                oknoOdpadu.xOdpad = odpad;
+                MDIWspolne.UstawWlasciciela(this, oknoOdpadu);
+                oknoOdpadu.Lista_TypKEO.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                oknoOdpadu.Lista_TypKEZSEiE.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                oknoOdpadu.Show();
             }
         }
         /// <summary>
