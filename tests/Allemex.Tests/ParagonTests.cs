@@ -313,6 +313,35 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void IssueInvoiceClickedThroughTheBarManagerOpensNoInvoiceWithoutRight310()
+        {
+            var przed = Allemex.Dodatki.Uzytkownik.Zalogowany;
+            NaSesji(sesja =>
+            {
+                new Paragon(sesja) { Numer = "P/1" }.Save();
+                Allemex.Dodatki.Uzytkownik.Zalogowany = new Allemex.Dodatki.Uzytkownik(sesja) { Nazwa = "kasjer" };
+                try
+                {
+                    OnSta(() =>
+                    {
+                        using (var lista = new Paragon_Lista())
+                        {
+                            lista.Show();
+                            Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                            // DevExpress raises a bar item's ItemClick with its bar manager as the sender.
+                            var pozycja = Field<DevExpress.XtraBars.BarButtonItem>(lista, "MenuSpecjalne_Faktura");
+                            typeof(Paragon_Lista).GetMethod("MenuSpecjalne_Faktura_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                                .Invoke(lista, new object[] { Field<DevExpress.XtraBars.BarManager>(lista, "PaskiNarzedzi"), new DevExpress.XtraBars.ItemClickEventArgs(pozycja, null) });
+                            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Fakturowanie);
+                            lista.Close();
+                        }
+                    });
+                }
+                finally { Allemex.Dodatki.Uzytkownik.Zalogowany = przed; }
+            });
+        }
+
+        [Fact]
         public void ReceiptTotalsGiveTheNetValueWithoutTheVATOfItsLines()
         {
             NaSesji(sesja =>

@@ -263,16 +263,16 @@ namespace Allemex.Odpady
         {
             if (WidokListy.FocusedRowHandle == DevExpress.XtraGrid.GridControl.InvalidRowHandle) return;
 
-            // The right check (310) and the already-invoiced check apply only when the call comes
-            // from the menu item. A call from any other sender skips both.
-            if (sender == MenuSpecjalne_Faktura)
+            // The right check (310) and the already-invoiced check apply only when the clicked item
+            // is this menu item (the click's sender is the bar manager, so the item comes from e).
+            if (e.Item == MenuSpecjalne_Faktura)
             {
                 if (Program.Uprawnienia_SprawdzUprawnieniePelneNr(310) == false) return;
             }
 
             Paragon xParagon = (Paragon)WidokListy.GetFocusedRow();
 
-            if (sender == MenuSpecjalne_Faktura)
+            if (e.Item == MenuSpecjalne_Faktura)
                 if (xParagon.WystawionoFakture == true) return;
 
 
