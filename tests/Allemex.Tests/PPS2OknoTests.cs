@@ -33,5 +33,28 @@ namespace Allemex.Tests
             Assert.Equal("Wybierz kontrahenta, zanim zapiszesz dokument.", komunikat);
             Assert.True(otwarte);
         }
+
+        [Fact]
+        public void SplittingATenPieceEquipmentLineByThreeLeavesLinesOfThreeAndSeven()
+        {
+            var warstwa = NowaWarstwa();
+            using (var uow = new UnitOfWork(warstwa)) { new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac A" }; uow.CommitChanges(); }
+            Allemex.Dokumenty.ZSEiE.PPS_2 pps = null;
+            OnSta(() =>
+            {
+                var sesja = new UnitOfWork(warstwa);
+                pps = new Allemex.Dokumenty.ZSEiE.PPS_2(sesja) { Numer = "PPS/5" };
+                using (var okno = new Allemex.Dokumenty.ZSEiE.PPS_2_Okno { Sesja = sesja, xModel = pps })
+                {
+                    okno.Show();
+                    Obsluz(okno, "Link_Sprzet_Dodaj_OpenLink");
+                    pps.Sprzet.Single().Sztuki = 10;
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy_Sprzet").FocusedRowHandle = 0;
+                    using (Gdy<XtraForm>(f => { All(f).OfType<TextEdit>().Single().EditValue = "3"; f.DialogResult = DialogResult.OK; }))
+                        Obsluz(okno, "Link_Sprzet_Podziel_OpenLink");
+                }
+            });
+            Assert.Equal(new[] { 3, 7 }, pps.Sprzet.Select(s => s.IloscSztuk).OrderBy(n => n).ToArray());
+        }
     }
 }

@@ -1136,9 +1136,9 @@ namespace Allemex.Dokumenty.ZSEiE
                 return;
             }
 
-            // Both parts are duplicates of the focused line; only the second is added to the
-            // document here.
-            PPS_2_Sprzet rSn1 = (PPS_2_Sprzet)rS.Dubluj();
+            // The first part is the focused line itself; the second, a duplicate of it, is added to
+            // the document here.
+            PPS_2_Sprzet rSn1 = rS;
             PPS_2_Sprzet rSn2 = (PPS_2_Sprzet)rS.Dubluj();
 
             XtraInputBoxArgs args = new XtraInputBoxArgs();
@@ -1317,7 +1317,7 @@ namespace Allemex.Dokumenty.ZSEiE
                 return;
             }
 
-            PPS_2_Odpad rOn1 = (PPS_2_Odpad)rO.Dubluj();
+            PPS_2_Odpad rOn1 = rO;
             PPS_2_Odpad rOn2 = (PPS_2_Odpad)rO.Dubluj();
 
             XtraInputBoxArgs args = new XtraInputBoxArgs();
