@@ -1086,6 +1086,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void WasteTransferCardWindowKeepsTheCardAndStaysOpenOnAWasteCodeNotInTheCatalogue()
+        {
+            var karta = new Allemex.Dodatki.BDO.ViewModel.KPO_ViewModel { Numer = "KPO/1/2026" };
+            var miejsce = new Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel { IdUBDO = "501", Identyfikator = "M-1", Nazwa = "Baza Nysa" };
+            string komunikat = null;
+            UiTest.OnSta(() =>
+            {
+                using (KpoOknoTests.ZamykajKomunikaty(t => komunikat = t))
+                using (var okno = new Allemex.Dodatki.BDO.GUI.BDO_KPO_PZ_Okno { vKarta = karta })
+                {
+                    okno.MiejscaDzialalnosci = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.Oddzial_ViewModel> { miejsce };
+                    okno.KatalogOdpadow = new System.Collections.Generic.List<Allemex.Dodatki.BDO.ViewModel.KodOdpadu_ViewModel> { new Allemex.Dodatki.BDO.ViewModel.KodOdpadu_ViewModel { code = "16 01 04*" } };
+                    okno.Show();
+                    Application.DoEvents();
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "Numer").Text = "KPO/7/2026";
+                    UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "KodOdpadu").Text = "99 99 99";
+                    UiTest.Field<DevExpress.XtraEditors.ComboBoxEdit>(okno, "cmbMiejsceDzialalnosci").SelectedIndex = 0;
+                    UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "cmbStatus").SelectedIndex = 1;
+                    UiTest.Field<DevExpress.XtraEditors.ImageComboBoxEdit>(okno, "cmbKontekst").SelectedIndex = 0;
+                    UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_OK").PerformClick();
+                    Assert.NotEqual(DialogResult.OK, okno.DialogResult);
+                }
+            });
+            Assert.Contains("99 99 99", komunikat);
+            Assert.Equal("KPO/1/2026", karta.Numer);
+        }
+
+        [Fact]
         public void UserWindowSelectsTheStoredDefaultsOffersOwnActiveCompaniesAndOnOkWritesIdsAsTextAndTheCompanyData()
         {
             var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex"), DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema));

@@ -50,8 +50,8 @@ namespace Allemex.Dodatki.BDO.GUI
       }
     }
     /// <summary>
-    /// Przycisk_OK_Click looks up the typed waste code here. If the code is not in the list,
-    /// vKodOdpadu is null and the dereference below throws.
+    /// Przycisk_OK_Click looks up the typed waste code here. A code not in the list is refused with
+    /// a message and the dialog stays open.
     /// </summary>
     public List<KodOdpadu_ViewModel> KatalogOdpadow
     {
@@ -252,6 +252,12 @@ namespace Allemex.Dodatki.BDO.GUI
 
       // Przpisz pole
       var vKodOdpadu = KatalogOdpadow.FirstOrDefault(p => p.code == KodOdpadu.Text);
+      // A code not in the catalogue is refused before anything is written to the card.
+      if (vKodOdpadu == null)
+      {
+        aXtraMessageBox.Show(this.dsENV(), "Nieznany kod odpadu", $"Kodu odpadu {KodOdpadu.Text} nie ma w katalogu odpadów.", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        return;
+      }
       // Throws InvalidCastException if the value is not an Oddzial_ViewModel. A null value gets
       // through the cast and fails at line 719.
       var vMiejsceDzialalnosci = (Oddzial_ViewModel)cmbMiejsceDzialalnosci.EditValue;
