@@ -115,8 +115,8 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
         /// <summary>
         /// Operacja PUT służy do zapisu danych sprawozdania odbierającego odpady komunalne w dziale II.
         /// </summary>
-        [Refit.Put("/municipalreportapi2023/MunicipalReport/v1/OokSection2")]
-        Task<ApiResponse<string>> OokSection2([Refit.Authorize("Bearer")] string Token, [Refit.Body] Komunalne_Dzial_II_Tabela_ViewModel vModel);
+        [Refit.Put("/municipalreportapi{Rok}/MunicipalReport/v1/OokSection2")]
+        Task<ApiResponse<string>> OokSection2([Refit.Authorize("Bearer")] string Token, [Refit.Query] int Rok, [Refit.Body] Komunalne_Dzial_II_Tabela_ViewModel vModel);
         #endregion
     }
 

@@ -8,7 +8,7 @@ namespace Allemex.Dodatki.BDO.SprawozdaniaKomunalne
     /// <summary>
     /// The municipal-report calls of BDO_Klient_SprawozdaniaKomunalne, on the paths of
     /// iCommunalReporting, iReportType and iOokReportKind; each answer is read as a Blad_ViewModel.
-    /// Calls without a year use the 2023 service, as OokSection2 does.
+    /// Calls without a year use the 2023 service.
     /// </summary>
     public interface IBDO_SprawozdaniaKomunalne_Listy
     {
