@@ -38,7 +38,6 @@ namespace Allemex.Tests
         public void SplittingATenPieceEquipmentLineByThreeLeavesLinesOfThreeAndSeven()
         {
             var warstwa = NowaWarstwa();
-            using (var uow = new UnitOfWork(warstwa)) { new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac A" }; uow.CommitChanges(); }
             Allemex.Dokumenty.ZSEiE.PPS_2 pps = null;
             OnSta(() =>
             {

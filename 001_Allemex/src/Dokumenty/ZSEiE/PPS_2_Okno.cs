@@ -507,10 +507,10 @@ namespace Allemex.Dokumenty.ZSEiE
             WidokListy_Odpady.BeginUpdate();
 
             rO.Lp = rO.Lp;
-            // Resets the unit and warehouse editors to their first item; each list needs at least
-            // one item.
+            // Resets the unit and warehouse editors to their first item (no warehouse when none is
+            // defined).
             Edytor_Odpady_Jednostka.EditValue = Edytor_Odpady_Jednostka.Items[0];
-            Edytor_Odpady_Magazyn.EditValue = Edytor_Odpady_Magazyn.Items[0];
+            Edytor_Odpady_Magazyn.EditValue = Edytor_Odpady_Magazyn.Items.Cast<object>().FirstOrDefault();
 
             PPS_2_SlownikOdpady n = new PPS_2_SlownikOdpady(sesja);
 
@@ -1196,8 +1196,8 @@ namespace Allemex.Dokumenty.ZSEiE
 
             rSn1.Lp = 1;
             // Resets the warehouse, origin, registration and transport editors to their first
-            // item; each list needs at least one item.
-            Edytor_Sprzet_Magazyn.EditValue = Edytor_Sprzet_Magazyn.Items[0];
+            // item (no warehouse when none is defined).
+            Edytor_Sprzet_Magazyn.EditValue = Edytor_Sprzet_Magazyn.Items.Cast<object>().FirstOrDefault();
             Edytor_Sprzet_ZrodloPochodzenia.EditValue = Edytor_Sprzet_ZrodloPochodzenia.Items[0];
             Edytor_Sprzet_NrRejestracyjny.EditValue = Edytor_Sprzet_NrRejestracyjny.Items[0];
             Edytor_Sprzet_Transport.EditValue = Edytor_Sprzet_Transport.Items[0];
@@ -1370,7 +1370,7 @@ namespace Allemex.Dokumenty.ZSEiE
 
             rOn1.Lp = 1;
             Edytor_Odpady_Jednostka.EditValue = Edytor_Odpady_Jednostka.Items[0];
-            Edytor_Odpady_Magazyn.EditValue = Edytor_Odpady_Magazyn.Items[0];
+            Edytor_Odpady_Magazyn.EditValue = Edytor_Odpady_Magazyn.Items.Cast<object>().FirstOrDefault();
             Edytor_Odpady_Transport.EditValue = Edytor_Odpady_Transport.Items[0];
 
             // The first part gets its own dictionary entry copy; the remainder is added afterwards
