@@ -131,7 +131,7 @@ namespace Allemex.Akcyza
                 DaneFirm.Execute(@"INSERT INTO T_SERIE(kod, nazwa, obsluga_typu_un, obsluga_typu_kl, obsluga_typu_kk, tworzy_pz, tworzy_rw, tworzy_kaucje_un,
                             tworzy_kaucje_kl, tworzy_kaucje_kk, wydaje_wz, wydaje_ze_wewn, wydaje_kaucje_un, wydaje_kaucje_kl, wydaje_kaucje_kk,
                             import_paragonu, import_wz_anulujacy, tworz_obcy_dok, dok_serii_kasy, nom, kolejny_nom_sprzedaz, kolejny_nom_z_wewnetrznego, typ_numeracji, symb_seria, kolejny_nom_kaucje_utarta, kolejny_nom_kaucje_wydanie, kolejny_nom_import_anulujacych)
-						       VALUES('MMS', 'Dokumenty magazynowe', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 0, 1, 0, 1, 1, 1, 0, 1, '', 1, 1, 1)");
+						       VALUES('MMS', 'Dokumenty magazynowe', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 0, 1, 0, 1, 1, 1, 0, '', 1, 1, 1)");
             }
         }
         /// <summary>The stored settings (the first), made and saved with the default series when there are none.</summary>
