@@ -58,6 +58,37 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void FuelTypeListHandsBackTheFocusedTypeOnOk()
+        {
+            var before = XpoDefault.DataLayer;
+            var beforeSession = XpoDefault.Session;
+            XpoDefault.DataLayer = NowaWarstwa();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            try
+            {
+                var sesja = new Session(XpoDefault.DataLayer);
+                new TypPaliwaStalego(sesja) { Nazwa = "Orzech" }.Save();
+                new TypPaliwaStalego(sesja) { Nazwa = "Groszek" }.Save();
+                UiTest.OnSta(() =>
+                {
+                    using (var lista = new TypPaliwaStalego_Lista())
+                    {
+                        lista.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        var widok = UiTest.Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        widok.FocusedRowHandle = 1;
+                        var wybrany = (TypPaliwaStalego)widok.GetRow(1);
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(lista, "Przycisk_OK").PerformClick();
+                        Assert.Equal(System.Windows.Forms.DialogResult.OK, lista.DialogResult);
+                        Assert.NotNull(lista.xModel);
+                        Assert.Equal(wybrany.Id, lista.xModel.Id);
+                    }
+                });
+            }
+            finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
+        }
+
+        [Fact]
         public void DeliveryItemWindowSavesTheQuantityAndKeepsTheCnCode()
         {
             var warstwa = NowaWarstwa();

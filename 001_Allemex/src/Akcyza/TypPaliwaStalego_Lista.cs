@@ -60,8 +60,8 @@ namespace Allemex.Akcyza
 			InitializeComponent();
 		}
 		/// <summary>
-		/// Only the add action sets this. It holds the newly created object, not the row focused in
-		/// the grid.
+		/// The row focused when OK is pressed (or a row double-clicked while OK shows); the add
+		/// action sets it to the newly created object.
 		/// </summary>
 		public TypPaliwaStalego xModel
 		{
@@ -157,7 +157,8 @@ namespace Allemex.Akcyza
 
 		private void Przycisk_OK_Click(object sender, System.EventArgs e)
 		{
-			// Setting DialogResult closes the form when it was shown modally.
+			// The focused row is the caller's choice; setting DialogResult closes the form when it was shown modally.
+			xModel = WidokListy.GetFocusedRow() as TypPaliwaStalego;
 			DialogResult = DialogResult.OK;
 
 		}
