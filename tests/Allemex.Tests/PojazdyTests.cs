@@ -205,6 +205,42 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AuctionTemplateWindowShowsAndStoresTheDefaultFlag()
+        {
+            NowaDomyslnaBaza();
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer))
+            {
+                new Allemex.Allegro.Edytor.SzablonAukcji(uow) { Nazwa = "Czesci", Domyslny = true };
+                uow.CommitChanges();
+            }
+            bool? pokazany = null;
+            OnSta(() =>
+            {
+                EventHandler zatwierdz = (s, e) =>
+                {
+                    var w = Application.OpenForms.Cast<Form>().OfType<Allemex.Allegro.Edytor.SzablonAukcji_Okno>().FirstOrDefault();
+                    if (w == null || !w.Visible) return;
+                    var domyslny = Field<DevExpress.XtraEditors.CheckEdit>(w, "Domyslny");
+                    pokazany = domyslny.Checked;
+                    domyslny.Checked = false;
+                    Field<DevExpress.XtraEditors.SimpleButton>(w, "Przycisk_OK").PerformClick();
+                };
+                Application.Idle += zatwierdz;
+                using (var lista = new Allemex.Allegro.Edytor.SzablonAukcji_Lista())
+                {
+                    lista.Show();
+                    Application.DoEvents();
+                    Field<GridView>(lista, "WidokListy").FocusedRowHandle = 0;
+                    Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
+                }
+                Application.Idle -= zatwierdz;
+            });
+            Assert.True(pokazany);
+            var sesja = new DevExpress.Xpo.Session(DevExpress.Xpo.XpoDefault.DataLayer);
+            Assert.False(new DevExpress.Xpo.XPCollection<Allemex.Allegro.Edytor.SzablonAukcji>(sesja).Single().Domyslny);
+        }
+
+        [Fact]
         public void AuctionDurationsAreSeededOnceInTheSharedSessionAndChosenByTheirNumber()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 namespace Allemex.Allegro.Edytor
 {
     /// <summary>
-    /// Auction description template: a name, the description width and the ordered sections
+    /// Auction description template: a name, the description width, the default flag and the ordered sections
     /// (SzablonAukcji_Sekcja) that the template editor draws and Aukcja.GenerujTresc walks.
     /// </summary>
     [OptimisticLocking(true)]
@@ -30,6 +30,13 @@ namespace Allemex.Allegro.Edytor
         {
             get { return fSzerokosc; }
             set { SetPropertyValue(@"Szerokosc", ref fSzerokosc, value); }
+        }
+
+        private bool fDomyslny;
+        public bool Domyslny
+        {
+            get { return fDomyslny; }
+            set { SetPropertyValue(@"Domyslny", ref fDomyslny, value); }
         }
 
         /// <summary>

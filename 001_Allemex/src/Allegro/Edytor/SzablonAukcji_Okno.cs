@@ -165,6 +165,7 @@ namespace Allemex.Allegro.Edytor
             Lista.Update();
 
             Nazwa.DataBindings.Add("EditValue", xModel, "Nazwa");
+            Domyslny.DataBindings.Add("EditValue", xModel, "Domyslny");
 
             // widok sekcji szablonu
             foreach (SzablonAukcji_Sekcja sekcja in xModel.Sekcje.OrderBy(p => p.Kolejnosc))
