@@ -110,6 +110,29 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void DeliveryItemWindowKeepsTheProductPickedFromTheList()
+        {
+            NaSesji(sesja =>
+            {
+                var towar = new Allemex.Odpady.Towar(sesja) { NazwaTowaru = "Ekogroszek", KodCN = "2701", Jednostka = "t" };
+                towar.Save();
+                var pozycja = new DokumentDostawy_Pozycja(new Session(sesja.DataLayer)) { NazwaWyrobu = "", Kod_CN = "", Jednostka = "", Adnotacja = "" };
+                UiTest.OnSta(() =>
+                {
+                    using (var okno = new DokumentDostawy_Pozycja_Okno { Pozycja = pozycja })
+                    {
+                        okno.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        UiTest.Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbNazwaWyrobu").EditValue = towar.Id;
+                        Assert.Equal("Ekogroszek", UiTest.Field<DevExpress.XtraEditors.TextEdit>(okno, "NazwaWyrobu").Text);
+                        UiTest.Field<DevExpress.XtraEditors.CalcEdit>(okno, "Ilosc").EditValue = 3M;
+                        UiTest.Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskZapisz").PerformClick();
+                    }
+                });
+                Assert.Equal(towar.Id, new Session(sesja.DataLayer).GetObjectByKey<DokumentDostawy_Pozycja>(pozycja.Id).Towar_Id);
+            });
+        }
+        [Fact]
         public void CertificateListShowsStoredCertificatesAndItsRequirementsDictionaryAddsARow()
         {
             var before = XpoDefault.DataLayer;

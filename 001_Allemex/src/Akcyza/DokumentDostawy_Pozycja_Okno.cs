@@ -108,6 +108,7 @@ namespace Allemex.Akcyza
 
             //Zapisanie zmian i zamknięcie okna
             // The editors go into the line, as Load read them out of it.
+            model.Towar_Id = cmbNazwaWyrobu.EditValue as int?;
             model.NazwaWyrobu = NazwaWyrobu.Text;
             model.KodCN = Kod_CN.Text;
             model.Jednostka = cmb_Jednostka.Text;
