@@ -88,8 +88,8 @@ namespace Allemex.DemontazPojazdow
         /// <summary>
         /// Rebuilds the 1979 list from scratch on every call. A vehicle contributes only if all of
         /// these hold: its DataLikwidacji lies in the chosen range (both ends inclusive), its
-        /// acceptance date is after the fixed cutoff, its card text is not null, and its
-        /// RodzajOdpadu equals "BDO" ignoring case.
+        /// acceptance date is after the fixed cutoff, it was produced up to 1979, its card text
+        /// is not null, and its RodzajOdpadu equals "BDO" ignoring case.
         /// </summary>
         public void Generuj1979()
         {
@@ -102,7 +102,7 @@ namespace Allemex.DemontazPojazdow
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji, Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
                 "WHERE (EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "# AND EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#) AND ";
-            sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
+            sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016# AND EwidencjaMoje.RokProdukcji<=1979";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
             dane = PDP.ZwrocDS();
@@ -164,8 +164,8 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Same filter and parsing as Generuj1979, except that the name is cut to 40 characters
-        /// before grouping.
+        /// Same filter and parsing as Generuj1979, except that the vehicle was produced from 1980
+        /// on and the name is cut to 40 characters before grouping.
         /// </summary>
         public void Generuj1980()
         {
@@ -176,7 +176,7 @@ namespace Allemex.DemontazPojazdow
                 "EwidencjaMoje.DataPrzyjecia, EwidencjaMoje.DataLikwidacji,Ewidencja.KartaDemontazu_PozycjeOdpady, " +
                 "EwidencjaMoje.RodzajOdpadu FROM Ewidencja INNER JOIN EwidencjaMoje ON Ewidencja.NumerID=EwidencjaMoje.ID " +
                 "WHERE (EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "# AND EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#) AND ";
-            sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016#";
+            sqlSelect += "EwidencjaMoje.DataPrzyjecia>#1/1/2016# AND EwidencjaMoje.RokProdukcji>=1980";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
             dane = PDP.ZwrocDS();

@@ -208,7 +208,8 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Builds the 1979 list with the same grouping, casting and null rules as GenerujWszystkie.
+        /// Builds the 1979 list, of the vehicles produced up to 1979, with the same grouping,
+        /// casting and null rules as GenerujWszystkie.
         /// </summary>
         public void Generuj1979()
         {
@@ -225,6 +226,7 @@ namespace Allemex.DemontazPojazdow
                 "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
                 " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 "AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
+                " AND (EwidencjaMoje.RokProdukcji<=1979)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
@@ -276,7 +278,8 @@ namespace Allemex.DemontazPojazdow
         }
 
         /// <summary>
-        /// Builds the 1980 list with the same grouping, casting and null rules as GenerujWszystkie.
+        /// Builds the 1980 list, of the vehicles produced from 1980 on, with the same grouping,
+        /// casting and null rules as GenerujWszystkie.
         /// </summary>
         public void Generuj1980()
         {
@@ -293,6 +296,7 @@ namespace Allemex.DemontazPojazdow
                 "(EwidencjaMoje.DataLikwidacji >= #" + PDP.DataSQL(DataOd.EditValue) + "#)" +
                 " AND (EwidencjaMoje.DataLikwidacji <= #" + PDP.DataSQL(DataDo.EditValue) + "#)" +
                 " AND (EwidencjaMoje.DataPrzyjecia>#1/1/2016#)" +
+                " AND (EwidencjaMoje.RokProdukcji>=1980)" +
                 ")";
             PDP.ZapytanieSelect(sqlSelect);
             DataSet dane = new DataSet();
