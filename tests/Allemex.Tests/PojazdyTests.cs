@@ -954,6 +954,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartsCatalogueImportsTheNamesOfTheNamesCatalogueItLacks()
+        {
+            NowaDomyslnaBaza();
+            using (var uow = Slowniki_DataContext.Instancja.UnitOfWork())
+            {
+                new DefinicjaCzesci(uow) { NazwaCzesci = "Drzwi", Marka = "Fiat" };
+                new NazwaCzesci(uow) { Nazwa = "Drzwi" };
+                new NazwaCzesci(uow) { Nazwa = "Lusterko lewe" };
+                uow.CommitChanges();
+            }
+            OnSta(() =>
+            {
+                using (var okno = new KatalogCzesci_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<Form>(wybrana => wybrana.Close(), "Importuj_WybranaBaza"))
+                        KontenerOknoTests.Obsluz(okno, "MenuImportuj_KatalogNazw_ItemClick");
+                    var widok = Field<GridView>(okno, "WidokListy");
+                    Assert.Equal(new[] { "Drzwi", "Lusterko lewe" }, Enumerable.Range(0, widok.RowCount).Select(i => ((DefinicjaCzesci)widok.GetRow(i)).NazwaCzesci).OrderBy(n => n));
+                }
+            });
+            Assert.Equal(new[] { "Drzwi", "Lusterko lewe" }, new DevExpress.Xpo.XPCollection<DefinicjaCzesci>(new DevExpress.Xpo.Session()).Select(c => c.NazwaCzesci).OrderBy(n => n));
+        }
+
+        [Fact]
         public void LocationPickerShowsTheWarehousesRacksFromTheirTopStoreyRecordAndReturnsTheChosenPlace()
         {
             var cs = DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + System.Guid.NewGuid().ToString("N"), "Allemex");

@@ -270,8 +270,19 @@ namespace Allemex.DemontazPojazdow
         {
             try
             {
-                Importuj_WybranaBaza_Okno okno = new Importuj_WybranaBaza_Okno();
-                okno.ShowDialog();
+                // Each name of the names catalogue (NazwaCzesci) that no part of this catalogue has
+                // yet (compared without case) is added as a part of that name.
+                AplikacjaNarzedzia.WykonajZPomiarem(() =>
+                {
+                    using (UnitOfWork sesja = Slowniki_DataContext.Instancja.UnitOfWork())
+                    {
+                        HashSet<string> istniejace = new HashSet<string>(new XPCollection<DefinicjaCzesci>(sesja, CriteriaOperator.FromLambda<DefinicjaCzesci>(p => !p.Usuniete)).Select(p => (p.NazwaCzesci ?? "").Trim()), StringComparer.OrdinalIgnoreCase);
+                        foreach (NazwaCzesci nazwa in NazwaCzesci.GenerujListe(sesja))
+                            if (!string.IsNullOrWhiteSpace(nazwa.Nazwa) && istniejace.Add(nazwa.Nazwa.Trim()))
+                                new DefinicjaCzesci(sesja) { NazwaCzesci = nazwa.Nazwa.Trim() };
+                        sesja.CommitChanges();
+                    }
+                });
                 AplikacjaNarzedzia.WykonajZPomiarem(() => { Dane.Reload(); });
             }
             catch (Exception ex)
