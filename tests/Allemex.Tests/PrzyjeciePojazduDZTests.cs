@@ -73,6 +73,17 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void IntakeWhoseSeriesTheStoreDoesNotHoldIsLeftWithoutANumber()
+        {
+            var uow = new UnitOfWork(NowaWarstwa());
+            var dz = new PrzyjeciePojazdu_DZ(uow) { Seria = new PrzyjeciePojazdu_DZ_Seria(uow) { Seria = "pz", KolejnyNumer = 6, TypNumeracji = 1 } };
+
+            dz.GenerujNumer();
+
+            Assert.Null(dz.Numer);
+        }
+
+        [Fact]
         public void IntakeListOpensWithTheStoredIntakes()
         {
             var warstwa = NowaDomyslnaBaza();

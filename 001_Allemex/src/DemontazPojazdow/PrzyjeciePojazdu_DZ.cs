@@ -137,7 +137,7 @@ namespace Allemex.DemontazPojazdow
 
         /// <summary>
         /// Assigns the next document number from the chosen series and stamps Data with the current
-        /// time; nothing happens when no series is set or the document is archived.
+        /// time; nothing happens when no series is set or found, or the document is archived.
         /// </summary>
         public void GenerujNumer()
         {
@@ -152,12 +152,10 @@ namespace Allemex.DemontazPojazdow
                         // The series is looked up again by its code in this session, so the
                         // counter that gets incremented belongs to the session copy.
                         PrzyjeciePojazdu_DZ_Seria seria = Session.FindObject<PrzyjeciePojazdu_DZ_Seria>(new BinaryOperator("Seria", this.Seria.Seria));
-                        if (seria != null)
-                            this.Numer = seria.Seria + " " + seria.KolejnyNumer;
+                        if (seria == null)
+                            return;
+                        this.Numer = seria.Seria + " " + seria.KolejnyNumer;
 
-                        // The guard above only skips the first assignment; seria is still
-                        // dereferenced here, so a code with no matching series ends in an
-                        // exception.
                         if (seria.TypNumeracji == 0)
                         {
                             seria.KolejnyNumer++;
@@ -254,8 +252,9 @@ namespace Allemex.DemontazPojazdow
                 if (this.Seria != null && Archiwalny == false)
                 {
                     PrzyjeciePojazdu_DZ_Seria seria = Session.FindObject<PrzyjeciePojazdu_DZ_Seria>(new BinaryOperator("Seria", this.Seria.Seria));
-                    if (seria != null)
-                        this.Numer = seria.Seria + " " + seria.KolejnyNumer;
+                    if (seria == null)
+                        return;
+                    this.Numer = seria.Seria + " " + seria.KolejnyNumer;
 
                     if (seria.TypNumeracji == 0)
                     {
