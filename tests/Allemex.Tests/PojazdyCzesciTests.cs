@@ -155,6 +155,17 @@ namespace Allemex.Tests
     
 
         [Fact]
+        public void PartsReceiptWhoseSeriesTheStoreDoesNotHoldIsLeftWithoutANumber()
+        {
+            var uow = new UnitOfWork(NowaWarstwa());
+            var pz = new PZCzesci(uow) { Seria = new PZCzesci_SeriaNumeracji(uow) { Nazwa = PZCzesci.Tabela, Seria = "0" } };
+
+            PZCzesci_SeriaNumeracji.GenerujNumer(pz);
+
+            Assert.Null(pz.Numer);
+        }
+
+        [Fact]
         public void PartsScrappingAddsAndModifiesADocumentTakingThePartOffTheStock()
         {
             NaSesji(sesja =>

@@ -64,15 +64,16 @@ namespace Allemex.DemontazPojazdow
 
         /// <summary>
         /// Assigns the next parts document number from its series and stamps Data with the current
-        /// time; a series code with no match ends in an exception at the type check.
+        /// time; a series code with no match leaves the document as it is.
         /// </summary>
         public static void GenerujNumer(PZCzesci xDokument)
         {
             if (xDokument.Seria != null)
             {
                 PZCzesci_SeriaNumeracji seria = xDokument.Session.FindObject<PZCzesci_SeriaNumeracji>(new BinaryOperator("Seria", xDokument.Seria.Seria));
-                if (seria != null)
-                    xDokument.Numer = seria.Seria + " " + seria.KolejnyNumer;
+                if (seria == null)
+                    return;
+                xDokument.Numer = seria.Seria + " " + seria.KolejnyNumer;
               
                 // Only the plain four-digit type wraps after 9999; inside this branch the switch
                 // always takes the unpadded case.
