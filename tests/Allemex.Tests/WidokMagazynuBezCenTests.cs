@@ -161,6 +161,18 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PartsIssueModifyWithNoLinePickedDoesNothing()
+        {
+            ZWydaniem((okno, uow) =>
+            {
+                string komunikat = null;
+                using (KpoOknoTests.ZamykajKomunikaty(t => komunikat = t))
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskModyfikuj").PerformClick();
+                Assert.Null(komunikat);
+            });
+        }
+
+        [Fact]
         public void PartsIssueCountsEachSuppliersLotsAndOffersOnlySuppliersWithPieces()
         {
             ZWydaniem((okno, uow) =>
