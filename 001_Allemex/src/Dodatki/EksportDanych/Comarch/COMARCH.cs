@@ -203,7 +203,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch {
         
         private string pLAT_SPLIT_PAYMENTField;
         
-        private byte pLAT_SPLIT_KWOTA_VATField;
+        private decimal pLAT_SPLIT_KWOTA_VATField;
         
         private string pLAT_SPLIT_NIPField;
         
@@ -461,7 +461,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch {
             }
         }
         
-        public byte PLAT_SPLIT_KWOTA_VAT {
+        public decimal PLAT_SPLIT_KWOTA_VAT {
             get {
                 return this.pLAT_SPLIT_KWOTA_VATField;
             }

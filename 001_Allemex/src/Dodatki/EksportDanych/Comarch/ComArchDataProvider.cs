@@ -265,7 +265,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
         private string pLAT_FA_Z_PAField;
         private string pLAT_VAN_FA_Z_PAField;
         private string pLAT_SPLIT_PAYMENTField;
-        private byte pLAT_SPLIT_KWOTA_VATField;
+        private decimal pLAT_SPLIT_KWOTA_VATField;
         private string pLAT_SPLIT_NIPField;
         private string pLAT_SPLIT_NR_DOKUMENTUField;
 
@@ -605,7 +605,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
             }
         }
 
-        public byte PLAT_SPLIT_KWOTA_VAT
+        public decimal PLAT_SPLIT_KWOTA_VAT
         {
             get
             {
