@@ -23,5 +23,12 @@ namespace Allemex.Tests
             var platnosc = Czytaj<ROOTREJESTRY_SPRZEDAZY_VATREJESTR_SPRZEDAZY_VATPLATNOSCIPLATNOSC>("PLATNOSC", "<PLAT_SPLIT_KWOTA_VAT>1150.23</PLAT_SPLIT_KWOTA_VAT>");
             Assert.Equal(1150.23m, (decimal)platnosc.PLAT_SPLIT_KWOTA_VAT);
         }
+
+        [Fact]
+        public void ContractorReadsACreditLimitWithGrosze()
+        {
+            var kontrahent = Czytaj<ROOTKONTRAHENCIKONTRAHENT>("KONTRAHENT", "<JEST_LIMIT_KREDYTU>Tak</JEST_LIMIT_KREDYTU><LIMIT_KREDYTU>5000.50</LIMIT_KREDYTU>");
+            Assert.Equal(5000.50m, (decimal)kontrahent.LIMIT_KREDYTU);
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 		
 		private string jEST_LIMIT_KREDYTUField;
 		
-		private byte lIMIT_KREDYTUField;
+		private decimal lIMIT_KREDYTUField;
 		
 		private string nIE_PODLEGA_ROZLICZENIUField;
 		
@@ -79,7 +79,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 		
 		private string lIMIT_PRZETERMINOWANYField;
 		
-		private byte lIMIT_PRZETERMINOWANY_WARTOSCField;
+		private decimal lIMIT_PRZETERMINOWANY_WARTOSCField;
 		
 		private string kRAJ_ISOField;
 		
@@ -385,7 +385,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 			}
 		}
 		
-		public byte LIMIT_KREDYTU
+		public decimal LIMIT_KREDYTU
 		{
 			get
 			{
@@ -529,7 +529,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 			}
 		}
 		
-		public byte LIMIT_PRZETERMINOWANY_WARTOSC
+		public decimal LIMIT_PRZETERMINOWANY_WARTOSC
 		{
 			get
 			{
