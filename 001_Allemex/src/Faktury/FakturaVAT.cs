@@ -288,9 +288,9 @@ namespace Allemex.Faktury
                 this.Pozycje.Commit();
                 #endregion
                 // Names come from grouping lines by their VAT value. Rates come from a separate
-                // distinct list that excludes "zw.". The loop below pairs the two arrays by index,
+                // distinct list. Both leave out "zw.". The loop below pairs the two arrays by index,
                 // so it relies on both having the same length and order.
-                string[] pozycje_nazwy = this.Pozycje.Select("VAT != 'zw.' or VAT != 'NP'").GroupBy((FakturaVATPozycja p) => p["VAT"]).Select((IGrouping<object, FakturaVATPozycja> g) => Convert.ToString(g.Key)).ToArray();
+                string[] pozycje_nazwy = this.Pozycje.Select("VAT != 'zw.'").GroupBy((FakturaVATPozycja p) => p["VAT"]).Select((IGrouping<object, FakturaVATPozycja> g) => Convert.ToString(g.Key)).ToArray();
                 decimal[] pozycje_stawki = this.Pozycje.Select("VAT != 'zw.'").Select((FakturaVATPozycja p) => p.VAT).Distinct().ToArray();
                 for (int n = 0; n < pozycje_nazwy.Length; n++)
                 {
