@@ -25,10 +25,11 @@ namespace Allemex.Tests
         }
 
         [Fact]
-        public void ContractorReadsACreditLimitWithGrosze()
+        public void ContractorReadsACreditLimitWithGroszeAndAFractionalDiscount()
         {
-            var kontrahent = Czytaj<ROOTKONTRAHENCIKONTRAHENT>("KONTRAHENT", "<JEST_LIMIT_KREDYTU>Tak</JEST_LIMIT_KREDYTU><LIMIT_KREDYTU>5000.50</LIMIT_KREDYTU>");
+            var kontrahent = Czytaj<ROOTKONTRAHENCIKONTRAHENT>("KONTRAHENT", "<JEST_LIMIT_KREDYTU>Tak</JEST_LIMIT_KREDYTU><LIMIT_KREDYTU>5000.50</LIMIT_KREDYTU><UPUST>2.5</UPUST>");
             Assert.Equal(5000.50m, (decimal)kontrahent.LIMIT_KREDYTU);
+            Assert.Equal(2.5m, kontrahent.UPUST);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 		
 		private string kOMORNIKField;
 		
-		private byte uPUSTField;
+		private decimal uPUSTField;
 		
 		private string iNFORMACJEField;
 		
@@ -421,7 +421,7 @@ namespace Allemex.Dodatki.EksportDanych.Comarch
 			}
 		}
 		
-		public byte UPUST
+		public decimal UPUST
 		{
 			get
 			{
