@@ -60,13 +60,8 @@ namespace Allemex.Tests
         [Fact]
         public void FuelTypeListHandsBackTheFocusedTypeOnOk()
         {
-            var before = XpoDefault.DataLayer;
-            var beforeSession = XpoDefault.Session;
-            XpoDefault.DataLayer = NowaWarstwa();
-            XpoDefault.Session = new Session(XpoDefault.DataLayer);
-            try
+            NaSesji(sesja =>
             {
-                var sesja = new Session(XpoDefault.DataLayer);
                 new TypPaliwaStalego(sesja) { Nazwa = "Orzech" }.Save();
                 new TypPaliwaStalego(sesja) { Nazwa = "Groszek" }.Save();
                 UiTest.OnSta(() =>
@@ -84,8 +79,7 @@ namespace Allemex.Tests
                         Assert.Equal(wybrany.Id, lista.xModel.Id);
                     }
                 });
-            }
-            finally { XpoDefault.DataLayer = before; XpoDefault.Session = beforeSession; }
+            });
         }
 
         [Fact]
