@@ -43,5 +43,31 @@ namespace Allemex.Tests
                     Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
             });
         }
+
+        [Fact]
+        public void OkThatCannotSaveKeepsTheWindowOpenWithWhatWasTyped()
+        {
+            WOknie(() => new ListaPWK_Okno(), (lista, widok) =>
+            {
+                var pwk = new PotwierdzenieWystawieniaKontenera(XpoDefault.Session) { Miasto = "Marki" };
+                pwk.Save();
+                Obsluz(lista, "Przycisk_Odswiez_ItemClick");
+                widok.FocusedRowHandle = 0;
+                string wpisane = null;
+                using (KontenerOknoTests.Gdy<PWKOkno>(okno =>
+                {
+                    var inna = new UnitOfWork(XpoDefault.DataLayer);
+                    inna.GetObjectByKey<PotwierdzenieWystawieniaKontenera>(pwk.Id).Notatka = "zmieniona obok";
+                    inna.CommitChanges();
+                    Field<TextEdit>(okno, "Miasto").Text = "Ząbki";
+                    using (KontenerOknoTests.Gdy<System.Windows.Forms.Form>(f => f.Close(), "MessageBox"))
+                        Obsluz(okno, "PrzyciskOK_Click");
+                    wpisane = okno.Visible ? Field<TextEdit>(okno, "Miasto").Text : null;
+                    okno.Close();
+                }))
+                    Obsluz(lista, "PrzyciskModyfikuj_ItemClick");
+                Assert.Equal("Ząbki", wpisane);
+            });
+        }
     }
 }

@@ -282,8 +282,8 @@ namespace Allemex.Odpady {
         }
         
         private void PrzyciskOK_Click(object sender, System.EventArgs e) {
-            ZapiszAn("Doc");
-            Close();
+            if (ZapiszAn("Doc"))
+                Close();
         }
         
         private void PWKOkno_Load(object sender, System.EventArgs e) {
