@@ -48,5 +48,35 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { 4m, 10m, 2.3m, 12.3m }, new[] { zapisany.IloscTowaru, zapisany.WartoscNetto, zapisany.WartoscVAT, zapisany.WartoscBrutto });
             });
         }
+
+        [Fact]
+        public void BuyerPickedInTheSearchListIsStoredWithTheReceipt()
+        {
+            NaSesji(sesja =>
+            {
+                new Allemex.Odpady.Magazyn(sesja) { NazwaMagazynu = "Plac A" }.Save();
+                new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan Kowalski", Finalny = true, Miasto = "Opole" }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ParagonOdpady_Lista())
+                    {
+                        lista.Show();
+                        int krok = 0;
+                        ParagonTests.Kliknij(lista, "Przycisk_Dodaj", d =>
+                        {
+                            if (!(d is ParagonOdpady_Okno paragon) || krok > 0) return;
+                            krok = 1;
+                            Field<DevExpress.XtraEditors.TextEdit>(paragon, "Numer").Text = "PO/2/2026";
+                            Field<DevExpress.XtraEditors.LookUpEditBase>(paragon, "SzukajKontrahenta").ItemIndex = 0;
+                            Field<DevExpress.XtraEditors.SimpleButton>(paragon, "Przycisk_OK").PerformClick();
+                        });
+                        Assert.Equal(1, krok);
+                        lista.Close();
+                    }
+                });
+                var zapisany = new XPCollection<ParagonOdpady>(new Session(sesja.DataLayer)).Single();
+                Assert.Equal(("Jan Kowalski", "Opole"), (zapisany.Kontrahent?.Nazwa, zapisany.Miasto));
+            });
+        }
     }
 }
