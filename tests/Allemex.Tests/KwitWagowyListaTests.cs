@@ -198,6 +198,20 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void LettingGoOfOneTimeAccountsIsStoredSoAnotherSessionReadsTheTicketWithoutParties()
+        {
+            NaSesji(sesja =>
+            {
+                var k = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Jan" }; k.Save();
+                new KwitWagowy(sesja) { Numer = "stary", KontoJednorazowe = true, DataWystawienia = DateTime.Today.AddMonths(-12).AddDays(10), Sprzedajacy = k, Kupujacy = k }.Save();
+                WLiscie((okno, drzewo) => Wywolaj(okno, "MenuSpecjalne_Odlacz_ItemClick"));
+                var kwit = new XPCollection<KwitWagowy>(new Session(sesja.DataLayer)).Single();
+                Assert.Null(kwit.Sprzedajacy);
+                Assert.Null(kwit.Kupujacy);
+            });
+        }
+
+        [Fact]
         public void CsvExportWritesTheSelectedTicketsIntoTheReportsFolder()
         {
             NaSesji(sesja =>

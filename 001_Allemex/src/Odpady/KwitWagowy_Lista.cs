@@ -797,6 +797,9 @@ namespace Allemex.Odpady
                 element.Kupujacy = null;
             }
 
+            // Potwierdzamy zmiany
+            GLOB.DM.CommitChanges();
+
             // Powiadomienie
             MessageBox.Show("Wykonano scalenie danych.");
         }
