@@ -38,5 +38,25 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void RecalculatingAScrappingDocumentSumsTheMassOfItsWasteItemsNotTheirValue()
+        {
+            NaSesji(sesja =>
+            {
+                var dokument = new ZlomowanieCzesci(sesja) { Numer = "ZC/3/2026" };
+                dokument.Save();
+                new ZlomowanieCzesci_Odpad(sesja) { Dokument = dokument, KodOdpadu = "16 01 17", IloscTowaru = 120, CenaNetto = 0.3m, WartoscNetto = 36 }.Save();
+                new ZlomowanieCzesci_Odpad(sesja) { Dokument = dokument, KodOdpadu = "16 01 19", IloscTowaru = 30, CenaNetto = 0.3m, WartoscNetto = 9 }.Save();
+                ListyDodatkiDemontazTests.ZMenu<ZlomowanieCzesci_Lista>("GrupaCzesci_ZlomowanieCzesci_LinkClicked", lista =>
+                {
+                    var widok = Field<GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = 0;
+                    widok.SelectRow(0);
+                    Obsluz(lista, "MenuSpecjalne_PrzeliczPonownie_ItemClick");
+                });
+                Assert.Equal(150m, new DevExpress.Xpo.Session(sesja.DataLayer).GetObjectByKey<ZlomowanieCzesci>(dokument.Id).MasaOdpadow);
+            });
+        }
     }
 }

@@ -257,7 +257,7 @@ namespace Allemex.Odpady.DemontazPojazdow
         /// </summary>
         public void Przelicz()
         {
-            fMasaOdpadow = this.Odpady.Sum(p => p.WartoscNetto);
+            fMasaOdpadow = this.Odpady.Sum(p => p.IloscTowaru);
         }
 
         /// <summary>
