@@ -212,6 +212,18 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void ContaminationOfATicketLineIsItsPercentageOfTheLinesMass()
+        {
+            NaSesji(sesja =>
+            {
+                var pozycja = Kwit(sesja, "KW/1", 1200).Pozycje.Single();
+                Assert.Equal(0m, pozycja.PobierzZanieczyszczenie);
+                pozycja.Zanieczyszczenie = 15;
+                Assert.Equal(180m, pozycja.PobierzZanieczyszczenie);
+            });
+        }
+
+        [Fact]
         public void CsvExportWritesTheSelectedTicketsIntoTheReportsFolder()
         {
             NaSesji(sesja =>

@@ -453,17 +453,16 @@ namespace Allemex.Odpady
         {
             get
             {
-                // A zero or negative mass or percentage returns 0 rather than the mass, so a line
-                // with no contamination reports 0 here, not its full MasaTowaru.
+                // A zero or negative mass or percentage returns 0: a line with no contamination
+                // has no contaminated amount.
                 // OpcjaZanieczyszczenia is not consulted; only the two values decide the result.
                 if (MasaTowaru <= 0 || Zanieczyszczenie <= 0)
                     return 0;
 
-                // Returns the mass remaining after deducting Zanieczyszczenie as a percentage of
-                // MasaTowaru, not the contaminated amount itself. Example: MasaTowaru 1200 and
-                // Zanieczyszczenie 15 give 1200 - 1200 * 0.15 = 1020. A value above 100 yields a
-                // negative result, because nothing here caps the percentage.
-                return (MasaTowaru - (MasaTowaru * (Zanieczyszczenie / 100)));
+                // Returns the contaminated amount: Zanieczyszczenie as a percentage of MasaTowaru.
+                // Example: MasaTowaru 1200 and Zanieczyszczenie 15 give 1200 * 0.15 = 180. A value
+                // above 100 yields more than the mass, because nothing here caps the percentage.
+                return (MasaTowaru * (Zanieczyszczenie / 100));
             }
         }
 
