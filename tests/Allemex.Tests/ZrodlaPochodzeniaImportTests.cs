@@ -42,5 +42,23 @@ namespace Allemex.Tests
                 Assert.Equal(new[] { "Demontaż D1", "Zbiórka Z1" }, new XPCollection<ZrodloPochodzeniaOdpadu>(new Session(sesja.DataLayer)).Select(z => z.ZrodloPochodzenia + " " + z.Kod).OrderBy(t => t));
             });
         }
+
+        [Fact]
+        public void ModifyOnAnEmptySourceListLeavesTheListOpen()
+        {
+            NaSesji(sesja =>
+            {
+                OnSta(() =>
+                {
+                    using (var lista = new ListaZrodelPochodzeniaOdpadu_Okno())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
+                        Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy").RowCount);
+                    }
+                });
+            });
+        }
     }
 }

@@ -122,7 +122,7 @@ namespace Allemex.Odpady
         {
             UnitOfWork DajSesjeManager = Simple.NoweUOW();
 
-            Odpady.ZrodloPochodzeniaOdpadu odp = (Odpady.ZrodloPochodzeniaOdpadu)this.WidokListy.GetFocusedRow();
+            if (!(this.WidokListy.GetFocusedRow() is Odpady.ZrodloPochodzeniaOdpadu odp)) return;
             // The focused row is re-fetched by Id into the new session, so a cancelled edit
             // leaves the grid's object untouched.
             Odpady.ZrodloPochodzeniaOdpadu ObiektDlaEdycji = (Odpady.ZrodloPochodzeniaOdpadu)DajSesjeManager.GetObjectByKey(typeof(Odpady.ZrodloPochodzeniaOdpadu), ((Odpady.ZrodloPochodzeniaOdpadu)odp).Id);
