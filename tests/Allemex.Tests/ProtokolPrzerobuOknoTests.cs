@@ -126,5 +126,27 @@ namespace Allemex.Tests
             Assert.Equal((0m, 0m), (pozaDokumentami.Ilosc_Klient, pozaDokumentami.Zawartosc_Klient));
             Assert.Equal((8m, 4m, 100m), (uzyskany.Ilosc_Klient, uzyskany.Czystytowar2_Klient, uzyskany.SzacunkowaWartosc_Klient));
         }
+
+        [Fact]
+        public void ClosingAWindowThatTookTheSharedTagSessionKeepsTheOtherWindowsChanges()
+        {
+            var uow = NowaSesja();
+            var protokol = new ProtokolPrzerobu(uow) { Numer = "PP/2" };
+            uow.CommitChanges();
+            // Another window's change, not yet committed, in the same shared unit of work.
+            new xKontrahent(uow) { Nazwa = "Nowy odbiorca" };
+
+            OnSta(() =>
+            {
+                using (var okno = new ProtokolPrzerobu_Okno { Tag = uow, xModel = protokol })
+                {
+                    okno.Show();
+                    okno.Close();
+                }
+            });
+
+            uow.CommitChanges();
+            Assert.Equal("Nowy odbiorca", Assert.Single(new UnitOfWork(XpoDefault.DataLayer).Query<xKontrahent>().ToList()).Nazwa);
+        }
     }
 }

@@ -394,10 +394,11 @@ namespace Allemex.Odpady.GUI
         private void ProtokolPrzerobu_Okno_FormClosing(object sender, FormClosingEventArgs e)
         {
             var nowaSesja = this.FindForm().Tag as DevExpress.Xpo.UnitOfWork;
-            if (nowaSesja != null)
+            if (nowaSesja != null && nowaSesja != this.Sesja)
             {
-                // Runs only when the form's Tag holds a unit of work. Changes not committed by OK
-                // are rolled back before the session is disposed.
+                // Runs only when the form's Tag holds a unit of work and the window has a session of
+                // its own (one that Load took from the Tag is shared and stays as it is). Changes not
+                // committed by OK are rolled back before the session is disposed.
                 if (this.Sesja.ChangedObjects.Count > 0 || this.Sesja.NewObjects.Count > 0 || this.Sesja.DeletedObjects.Count > 0)
                     this.Sesja.Rollback();
                 this.Sesja.Dispose();
