@@ -138,6 +138,8 @@ namespace Allemex.Tests
                             if (f != okno && f.Modal) { komunikat = f.Text; f.Close(); }
                     };
                     zegar.Start();
+                    Field<DevExpress.XtraEditors.CheckEdit>(okno, "MagazynOdpady_Info_UUIDOddzialu").Checked = true;
+                    Field<DevExpress.XtraEditors.CheckEdit>(okno, "MagazynOdpady_Wydania_Info_UUIDOddzialu").Checked = true;
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdz").PerformClick();
                     zegar.Stop();
                     okno.Close();
@@ -149,6 +151,37 @@ namespace Allemex.Tests
             Assert.True(Guid.TryParse(wydania.Single(w => w.Kontener == "K1").UUID_Oddzialu, out _));
             Assert.Equal("oddzial-1", wydania.Single(w => w.Kontener == "K2").UUID_Oddzialu);
             Assert.False(string.IsNullOrEmpty(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(odczyt).Single().UUID_Oddzialu));
+        }
+        [Fact]
+        public void UuidCheckWithOnlyTheIssuesUuidTickedGivesThemUuidsAndNoBranchId()
+        {
+            var sesja = NowaDomyslnaSesja();
+            var wydanie = new Allemex.Dodatki.MagazynOdpady_Wydanie(sesja) { Kontener = "K1" };
+            var przyjecie = new Allemex.Dodatki.MagazynOdpady_Przyjecie(sesja);
+            wydanie.Save(); przyjecie.Save();
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Narzedzia.WeryfikacjaUUID())
+                {
+                    okno.Show();
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                            if (f != okno && f.Modal) f.Close();
+                    };
+                    zegar.Start();
+                    Field<DevExpress.XtraEditors.CheckEdit>(okno, "MagazynOdpady_Wydania_Info_UUID").Checked = true;
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdz").PerformClick();
+                    zegar.Stop();
+                    okno.Close();
+                }
+            });
+            var odczyt = new Session(XpoDefault.DataLayer);
+            var zapisane = new XPCollection<Allemex.Dodatki.MagazynOdpady_Wydanie>(odczyt).Single();
+            Assert.True(Guid.TryParse(zapisane.UUID, out _));
+            Assert.Null(zapisane.UUID_Oddzialu);
+            Assert.Null(new XPCollection<Allemex.Dodatki.MagazynOdpady_Przyjecie>(odczyt).Single().UUID_Oddzialu);
         }
         [Fact]
         public void ProcessingProtocolSeriesIsMadeInItsWindowAndNumbersTheProtocols()

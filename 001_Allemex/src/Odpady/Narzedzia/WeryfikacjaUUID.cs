@@ -5,8 +5,8 @@ using DevExpress.Xpo;
 namespace Allemex.Odpady.Narzedzia
 {
     /// <summary>
-    /// Gives every warehouse issue, warehouse receipt and cash document info record without a
-    /// branch identifier a newly generated one.
+    /// Gives the warehouse issue, warehouse receipt and cash document records without a UUID or
+    /// branch identifier a newly generated one, for the kinds ticked in the window.
     /// </summary>
     public class WeryfikacjaUUID : DevExpress.XtraEditors.XtraForm
     {
@@ -29,8 +29,9 @@ namespace Allemex.Odpady.Narzedzia
             InitializeComponent();
         }
         /// <summary>
-        /// Only null or empty UUIDOddzialu values are replaced, so a second run leaves filled
-        /// records unchanged. Each record gets its own GenerujUUID call.
+        /// Only null or empty values of the ticked fields are replaced, so a second run leaves filled
+        /// records unchanged. Each record gets its own GenerujUUID call. The cash documents'
+        /// checkbox stands for their branch identifier.
         /// </summary>
         private void PrzyciskSprawdz_Click(object sender, EventArgs e)
         {
@@ -38,7 +39,11 @@ namespace Allemex.Odpady.Narzedzia
 
             foreach (Allemex.Dodatki.MagazynOdpady_Wydanie item in MagazynOdpady_Wydania_Info_Kolekcja)
             {
-                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
+                if (MagazynOdpady_Wydania_Info_UUID.Checked && (item.UUID == string.Empty || item.UUID == null))
+                {
+                    item.UUID = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
+                }
+                if (MagazynOdpady_Wydania_Info_UUIDOddzialu.Checked && (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null))
                 {
                     item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
@@ -47,7 +52,11 @@ namespace Allemex.Odpady.Narzedzia
 
             foreach (Allemex.Dodatki.MagazynOdpady_Przyjecie item in MagazynOdpady_Info_Kolekcja)
             {
-                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
+                if (MagazynOdpady_Info_UUID.Checked && (item.UUID == string.Empty || item.UUID == null))
+                {
+                    item.UUID = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
+                }
+                if (MagazynOdpady_Info_UUIDOddzialu.Checked && (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null))
                 {
                     item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
@@ -55,7 +64,7 @@ namespace Allemex.Odpady.Narzedzia
             XPCollection DokumentKasowy_InfoKolekcja = new XPCollection(NazwaSesji.Sesja, typeof(Allemex.Kasa.DokumentKasowy));
             foreach (Allemex.Kasa.DokumentKasowy item in DokumentKasowy_InfoKolekcja)
             {
-                if (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null)
+                if (DokumentKasowy_Info.Checked && (item.UUID_Oddzialu == string.Empty || item.UUID_Oddzialu == null))
                 {
                     item.UUID_Oddzialu = Allemex.Odpady.Narzedzia.Narzedzia.GenerujUUID();
                 }
