@@ -468,6 +468,38 @@ namespace Allemex.Tests
             Assert.Equal("PP/1/2026", Assert.Single(new XPCollection<Allemex.Odpady.Model.ProtokolProdukcji>(new Session(XpoDefault.DataLayer))).Numer);
         }
         [Fact]
+        public void ProductionProtocolListModifyOpensTheFocusedProtocol()
+        {
+            var sesja = NowaDomyslnaSesja();
+            new Allemex.Odpady.Model.ProtokolProdukcji(sesja) { Numer = "PP/1/2026" }.Save();
+            new Allemex.Odpady.Model.ProtokolProdukcji(sesja) { Numer = "PP/2/2026" }.Save();
+            OnSta(() =>
+            {
+                using (var lista = new Allemex.Odpady.GUI.ProtokolProdukcji_Lista())
+                {
+                    lista.Show();
+                    var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                    widok.FocusedRowHandle = 1;
+                    var wybrany = ((Allemex.Odpady.Model.ProtokolProdukcji)widok.GetFocusedRow()).Numer;
+                    string otwarty = null;
+                    var zegar = new Timer { Interval = 100 };
+                    zegar.Tick += (s, e) =>
+                    {
+                        var okno = Application.OpenForms.OfType<Allemex.Odpady.GUI.OknoEdycjiObiektu>().FirstOrDefault();
+                        if (okno == null) return;
+                        zegar.Stop();
+                        otwarty = ((Allemex.Odpady.Model.ProtokolProdukcji)okno.Obiekt).Numer;
+                        Field<SimpleButton>(okno, "Przycisk_Anuluj").PerformClick();
+                    };
+                    zegar.Start();
+                    Field<BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
+                    zegar.Stop();
+                    Assert.Equal("PP/2/2026", wybrany);
+                    Assert.Equal(wybrany, otwarty);
+                }
+            });
+        }
+        [Fact]
         public void WeighingPortionIsTrimmedToTheMassLeftAndTakesItsCatalogueWaste()
         {
             NowaDomyslnaSesja();

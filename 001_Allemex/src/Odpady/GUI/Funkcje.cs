@@ -33,11 +33,12 @@ namespace Allemex.Odpady.GUI
 
         /// <summary>
         /// A window that edits an object of the class: a new one (Nowy) or one of those stored in
-        /// the session (Edycja, picked at its top). OK saves the object and closes with OK.
+        /// the session (Edycja: the given one, else the first; another is picked at its top). OK
+        /// saves the object and closes with OK.
         /// </summary>
-        public static XtraForm OknoEdycjiObiektu_Tworz(Session Sesja, XPClassInfo Klasa, TAkcjaNaObiekcie Akcja)
+        public static XtraForm OknoEdycjiObiektu_Tworz(Session Sesja, XPClassInfo Klasa, TAkcjaNaObiekcie Akcja, object Obiekt = null)
         {
-            return new OknoEdycjiObiektu(Sesja, Klasa, Akcja);
+            return new OknoEdycjiObiektu(Sesja, Klasa, Akcja, Obiekt);
         }
     }
 
@@ -56,7 +57,7 @@ namespace Allemex.Odpady.GUI
         /// <summary>The object being edited (null in Edycja until one is picked).</summary>
         public XPBaseObject Obiekt { get; private set; }
 
-        public OknoEdycjiObiektu(Session Sesja, XPClassInfo Klasa, TAkcjaNaObiekcie Akcja)
+        public OknoEdycjiObiektu(Session Sesja, XPClassInfo Klasa, TAkcjaNaObiekcie Akcja, object Wybrany = null)
         {
             InitializeComponent();
             this.Sesja = Sesja;
@@ -71,7 +72,7 @@ namespace Allemex.Odpady.GUI
             {
                 Obiekty.Properties.Items.AddRange(new XPCollection(Sesja, Klasa.ClassType).Cast<object>().ToArray());
                 Obiekty.SelectedIndexChanged += (s, e) => Wybierz(Obiekty.SelectedItem as XPBaseObject);
-                if (Obiekty.Properties.Items.Count > 0) Obiekty.SelectedIndex = 0;
+                if (Obiekty.Properties.Items.Count > 0) Obiekty.SelectedIndex = Math.Max(0, Obiekty.Properties.Items.IndexOf(Wybrany));
                 Text = Klasa.ClassType.Name + " - edycja";
             }
         }

@@ -16,6 +16,7 @@ namespace Allemex.Odpady.GUI
         public ProtokolProdukcji_Lista()
         {
             InitializeComponent();
+            this.Dane.Session = Session.DefaultSession;
         }
 
         /// <summary>
@@ -51,11 +52,10 @@ namespace Allemex.Odpady.GUI
             //-------------------------------------
             if (this.WidokListy.RowCount != 0)
             {
-                // Skipped on an empty list. The edit window receives only the session, class info
-                // and action.
+                // Skipped on an empty list. The edit window opens on the focused protocol.
                 var S = this.Dane.Session;
                 var K = S.GetClassInfo(typeof(ProtokolProdukcji));
-                var O = Funkcje.OknoEdycjiObiektu_Tworz(S, K, TAkcjaNaObiekcie.Edycja);
+                var O = Funkcje.OknoEdycjiObiektu_Tworz(S, K, TAkcjaNaObiekcie.Edycja, this.WidokListy.GetFocusedRow());
                 DialogResult wynik = O.ShowDialog(this);
                 O.Dispose();
                 if (wynik == DialogResult.OK)
