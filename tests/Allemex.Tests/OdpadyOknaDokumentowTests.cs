@@ -142,6 +142,28 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void InstallationListOpenedForABranchListsOnlyThatBranchsInstallations()
+        {
+            NaSesji(sesja =>
+            {
+                var polnoc = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Północ" }; polnoc.Save();
+                var poludnie = new Allemex.Kontrahenci.DefinicjaOddzialu(sesja) { Nazwa = "Południe" }; poludnie.Save();
+                new Instalacja(sesja) { Nazwa = "Sortownia", Oddzial = polnoc }.Save();
+                new Instalacja(sesja) { Nazwa = "Kompostownia", Oddzial = poludnie }.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new Instalacja_Lista { IdOddzialu = poludnie.Id })
+                    {
+                        okno.Show();
+                        Application.DoEvents();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy");
+                        Assert.Equal(new[] { "Kompostownia" }, Enumerable.Range(0, widok.RowCount).Select(i => ((Instalacja)widok.GetRow(i)).Nazwa).ToArray());
+                    }
+                });
+            });
+        }
+
+        [Fact]
         public void BsWeighbridgeTicketNetsItsMassesAndItsListHidesFinishedTickets()
         {
             NaSesji(sesja =>

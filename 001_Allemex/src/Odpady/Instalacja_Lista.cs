@@ -155,6 +155,7 @@ namespace Allemex.Odpady
         private void PrzyciskOdswiez_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
+            Dane.Criteria = IdOddzialu > 0 ? new DevExpress.Data.Filtering.BinaryOperator("Oddzial.Id", IdOddzialu) : null;
             Dane.Reload();
             WidokListy.RefreshData();
             this.Cursor = Cursors.Default;
@@ -226,6 +227,7 @@ namespace Allemex.Odpady
         {
             // Clearing IdOddzialu makes later refreshes show all branches.
             IdOddzialu = 0;
+            Dane.Criteria = null;
             Dane.Reload();
         }
 
