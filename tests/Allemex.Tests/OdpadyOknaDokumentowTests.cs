@@ -640,6 +640,38 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void KpoTemplateSummaryListsTheCardsOfTheChosenPeriod()
+        {
+            string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Podsumowanie_" + Guid.NewGuid().ToString("N") + ".pdf");
+            NaSesji(sesja =>
+            {
+                var karty = new System.Collections.Generic.List<xKPO> { new xKPO(sesja) { Numer = "KPO/STYCZEŃ", DataWystawienia = new DateTime(2026, 1, 10) }, new xKPO(sesja) { Numer = "KPO/MARZEC", DataWystawienia = new DateTime(2026, 3, 10) } };
+                OnSta(() =>
+                {
+                    using (var okno = new KPO_WyborSzablonu_Okno { Dokumenty = karty })
+                    using (KontenerOknoTests.Gdy<XtraForm>(f =>
+                    {
+                        var daty = All(f).OfType<DateEdit>().ToArray();
+                        daty[0].DateTime = new DateTime(2026, 3, 1);
+                        daty[1].DateTime = new DateTime(2026, 3, 31);
+                        using (KontenerOknoTests.Gdy<Form>(d =>
+                        {
+                            All(d).OfType<ComboBox>().First(c => c.Name == "fileNameComboBox" || c.DropDownStyle == ComboBoxStyle.DropDown).Text = plik;
+                            All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                        }, "DialogForm"))
+                            All(f).OfType<SimpleButton>().First(b => b.Text == "&Podgląd PDF").PerformClick();
+                        f.Close();
+                    }))
+                        KontenerOknoTests.Obsluz(okno, "Wydruk_Podsumowanie_ItemClick");
+                });
+            });
+            string tekst = System.IO.File.ReadAllText(plik);
+            System.IO.File.Delete(plik);
+            Assert.Contains("KPO/MARZEC", tekst);
+            Assert.DoesNotContain("KPO/STYCZEŃ", tekst);
+        }
+
+        [Fact]
         public void ContractorPriceWindowSavesTheDescriptionAndPriceOfTheProduct()
         {
             NaSesji(sesja =>

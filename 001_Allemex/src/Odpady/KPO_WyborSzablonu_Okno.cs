@@ -17,8 +17,8 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Cards to print or summarise. The summary handlers pass this list on as it is, so it must
-        /// be set before those buttons are used.
+        /// Cards to print or summarise. The summary handlers pass on those of its cards issued within
+        /// the chosen period, so it must be set before those buttons are used.
         /// </summary>
         public List<xKPO> Dokumenty { get; set; }
 
@@ -156,6 +156,8 @@ namespace Allemex.Odpady
                     okresDo.DateTime = DateTime.Now.AddMonths(-1);
                 }
                 else okresDo.DateTime = DateTime.Now.AddDays(-DateTime.Now.Day);
+                // The summary lists the cards issued within the period chosen when a button is clicked.
+                Func<List<xKPO>> DokumentyOkresu = () => Dokumenty.FindAll(d => d.DataWystawienia.Date >= okresOd.DateTime.Date && d.DataWystawienia.Date <= okresDo.DateTime.Date);
 
                 podgladPdf.Click += delegate (object s, EventArgs es)
                 {
@@ -166,7 +168,7 @@ namespace Allemex.Odpady
                         string plik = Pliki.WybierzPlikZapisu(DateTime.Now, f);
                         if (plik != null)
                         {
-                            Podsumowanie_KPO.GenerujPDF(plik, DateTime.Now, Dokumenty);
+                            Podsumowanie_KPO.GenerujPDF(plik, DateTime.Now, DokumentyOkresu());
                         }
                     }
                     catch (Exception ex)
@@ -183,7 +185,7 @@ namespace Allemex.Odpady
                         string plik = Pliki.WybierzPlikZapisu(DateTime.Now, f);
                         if (plik != null)
                         {
-                            Podsumowanie_KPO.GenerujExcel(plik, DateTime.Now, Dokumenty);
+                            Podsumowanie_KPO.GenerujExcel(plik, DateTime.Now, DokumentyOkresu());
                         }
                     }
                     catch (Exception ex)
