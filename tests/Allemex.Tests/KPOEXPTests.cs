@@ -48,5 +48,25 @@ namespace Allemex.Tests
                 Assert.Equal(("KPO/1/2026", 100m, "2026"), (zapisane.Numer, zapisane.MasaOdpadow, zapisane.RokKalendarzowy));
             });
         }
+
+        [Fact]
+        public void ListColumnsShowTheDocumentsNumbersWasteCodeAndValue()
+        {
+            NaSesji(sesja =>
+            {
+                new xKPOEXP(sesja) { Numer = "KPO/7/2026", NumerObcy = "Z/1", NumerFVAT = "FV/9", KodOdpadu = "16 01 03", WartoscNetto = 125m }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new ListaKPOEXP_Okno())
+                    {
+                        lista.WyswietlWszystkie();
+                        var widok = Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy");
+                        Assert.Equal(new object[] { "KPO/7/2026", "Z/1", "FV/9", "16 01 03", 125m },
+                            new[] { "ListaKPOEXP_KolumnaNumer", "ListaKPOEXP_KolumnaNumerPowiazanego", "ListaKPOEXP_KolumnaFVAT", "ListaKPOEXP_KolumnaKodOdpadu", "ListaKPOEXP_KolumnaWartosc" }
+                                .Select(k => widok.GetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(lista, k))).ToArray());
+                    }
+                });
+            });
+        }
     }
 }
