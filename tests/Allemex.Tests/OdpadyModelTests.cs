@@ -164,16 +164,9 @@ namespace Allemex.Tests
                 using (var okno = new Allemex.Odpady.Narzedzia.WeryfikacjaUUID())
                 {
                     okno.Show();
-                    var zegar = new Timer { Interval = 100 };
-                    zegar.Tick += (s, e) =>
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                            if (f != okno && f.Modal) f.Close();
-                    };
-                    zegar.Start();
                     Field<DevExpress.XtraEditors.CheckEdit>(okno, "MagazynOdpady_Wydania_Info_UUID").Checked = true;
-                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdz").PerformClick();
-                    zegar.Stop();
+                    using (KontenerOknoTests.Gdy<Form>(f => f.Close()))
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskSprawdz").PerformClick();
                     okno.Close();
                 }
             });

@@ -482,18 +482,12 @@ namespace Allemex.Tests
                     widok.FocusedRowHandle = 1;
                     var wybrany = ((Allemex.Odpady.Model.ProtokolProdukcji)widok.GetFocusedRow()).Numer;
                     string otwarty = null;
-                    var zegar = new Timer { Interval = 100 };
-                    zegar.Tick += (s, e) =>
+                    using (KontenerOknoTests.Gdy<Allemex.Odpady.GUI.OknoEdycjiObiektu>(okno =>
                     {
-                        var okno = Application.OpenForms.OfType<Allemex.Odpady.GUI.OknoEdycjiObiektu>().FirstOrDefault();
-                        if (okno == null) return;
-                        zegar.Stop();
                         otwarty = ((Allemex.Odpady.Model.ProtokolProdukcji)okno.Obiekt).Numer;
                         Field<SimpleButton>(okno, "Przycisk_Anuluj").PerformClick();
-                    };
-                    zegar.Start();
-                    Field<BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
-                    zegar.Stop();
+                    }))
+                        Field<BarButtonItem>(lista, "Przycisk_Modyfikuj").PerformClick();
                     Assert.Equal("PP/2/2026", wybrany);
                     Assert.Equal(wybrany, otwarty);
                 }
