@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Allemex.Odpady;
 using DevExpress.XtraEditors;
@@ -26,6 +27,36 @@ namespace Allemex.Tests
                             (Field<TextEdit>(okno, "NazwaKierowcy").Text, Field<TextEdit>(okno, "PeselKierowcy").Text, Field<TextEdit>(okno, "DowodKierowcy").Text));
                     }
                 });
+            });
+        }
+
+        [Fact]
+        public void OkWritesTheSupplierAddressAndSeriesPicked()
+        {
+            NaSesji(sesja =>
+            {
+                new PrzyjecieDepozytowe_SeriaNumeracji(sesja) { Nazwa = "Skup", Seria = "SK", Typ = Allemex.Dodatki.TypNumeracji.Uzytkownika }.Save();
+                var stary = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Stary" };
+                stary.MiejscaDzialalnosci.Add(new Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci(sesja));
+                stary.Save();
+                var nowy = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Nowy" };
+                nowy.MiejscaDzialalnosci.Add(new Allemex.Kontrahenci.xKontrahent_MiejsceDzialalnosci(sesja));
+                nowy.Save();
+                foreach (var adres in stary.MiejscaDzialalnosci.Concat(nowy.MiejscaDzialalnosci)) adres.Save();
+                var dokument = new PrzyjecieDepozytowe(sesja) { Numer = "PD/1", Kontrahent = stary, KontrahentAdresInfo = stary.MiejscaDzialalnosci[0] };
+                OnSta(() =>
+                {
+                    using (var okno = new PrzyjecieDepozytowe_Okno { xModel = dokument })
+                    {
+                        okno.Show();
+                        using (Gdy<Allemex.Kontrahenci.Interfejs.fWybierzUczestnika>(w => { var lista = Field<ListBox>(w, "Lista"); lista.SelectedItem = lista.Items.Cast<Allemex.Kontrahenci.xKontrahent>().First(k => k.Nazwa == "Nowy"); w.DialogResult = DialogResult.OK; }))
+                            Obsluz(okno, "Link_WybierzKontrahenta_OpenLink");
+                        var seria = Field<ComboBoxEdit>(okno, "cmbSeria");
+                        seria.SelectedItem = seria.Properties.Items[0];
+                        Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                Assert.Equal(("Nowy", nowy.MiejscaDzialalnosci[0], "SK"), (dokument.Kontrahent?.Nazwa, dokument.KontrahentAdresInfo, dokument.Seria));
             });
         }
     }

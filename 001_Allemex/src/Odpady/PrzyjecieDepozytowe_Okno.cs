@@ -191,12 +191,15 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Supplier, address and series are not written back here; only the text fields and the
-        /// date are copied into the document.
+        /// The text fields, the date, the supplier and address (looked up by the Ids the combos
+        /// hold, in the document's session) and the series are copied into the document.
         /// </summary>
         private void PrzyciskOK_Click(object sender, EventArgs e)
         {
             this._xModel.Numer = this.Numer.Text;
+            this._xModel.Kontrahent = this._xModel.Session.GetObjectByKey<xKontrahent>(this.cmbKontrahent.EditValue);
+            this._xModel.KontrahentAdresInfo = this._xModel.Session.GetObjectByKey<xKontrahent_MiejsceDzialalnosci>(this.cmbKontrahent_Adres.EditValue);
+            this._xModel.Seria = this.cmbSeria.Text;
             this._xModel.Komentarz = this.Komentarz.Text;
             // DateTime returns DateTime.MinValue when the date editor is empty, so a cleared date
             // is stored as that value.
