@@ -629,6 +629,22 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PdsWasteReportRefreshGivesTheGridTheCollectionItLoaded()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.Raport_PDS_Odpady())
+                {
+                    okno.Show();
+                    Field<BarEditItem>(okno, "DataOd").EditValue = new DateTime(2024, 2, 15);
+                    Field<BarEditItem>(okno, "DataDo").EditValue = new DateTime(2024, 4, 3);
+                    Field<BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
+                    Assert.IsAssignableFrom<System.Collections.ICollection>(Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource);
+                }
+            });
+        }
+
+        [Fact]
         public void WeInvoiceCorrectionWindowCopiesTheInvoiceLinesNumbersItselfFromItsSeriesAndSavesOnOk()
         {
             var sesja = NowaDomyslnaSesja();

@@ -51,7 +51,7 @@ namespace Allemex.Odpady.Raporty
 
             // This loads through the shared connection session, not through a fresh unit of work
             // as the other reports do.
-            Program.PolaczenieBazough.Session.LoadDataForObjects(Core.DomainLogic.Odpady_LogikaDostepu.Get(), SQL);
+            Lista.DataSource = Program.PolaczenieBazough.Session.LoadDataForObjects(Core.DomainLogic.Odpady_LogikaDostepu.Get(), SQL);
 
         }
 
