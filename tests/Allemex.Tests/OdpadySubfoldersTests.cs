@@ -613,6 +613,21 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void EquipmentProcessingReportDatesTheEquipmentByItsProcessingDocument()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new Allemex.Odpady.Raporty.Raport_PrzetwarzanieSprzetu_Okno())
+                {
+                    okno.Show();
+                    var kryteria = Field<XPView>(okno, "Widok").Criteria.ToString();
+                    Assert.Contains("[Przetwarzanie_Dokument.DataWystawienia] >=", kryteria);
+                    Assert.DoesNotContain("Sprzet_Przetworzony_FPOM.Dokument", kryteria);
+                }
+            });
+        }
+
+        [Fact]
         public void PdsWasteReportRefreshLoadsThePickedMonthsFromTheErpConnection()
         {
             OnSta(() =>

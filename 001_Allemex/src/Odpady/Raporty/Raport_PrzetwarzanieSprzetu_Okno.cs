@@ -73,11 +73,10 @@ namespace Allemex.Odpady.Raporty {
                 return;
             }
 
-            // The equipment view filters on the processing document's type and status, but takes
-            // its dates from the equipment's own document.
+            // The equipment view filters on the processing document's type, status and dates.
             Widok.Session = Program.PolaczenieBazough.CreateUnitOfWork(true);
 
-            Widok.Criteria = CriteriaOperator.Parse("[Przetwarzanie_Dokument.RodzajDokumentu] = 'Przetworzenie' AND [Przetwarzanie_Dokument.Status] != 'Anulowany' AND [Sprzet_Przetworzony_FPOM.Dokument.DataWystawienia] >= ? AND [Sprzet_Przetworzony_FPOM.Dokument.DataWystawienia] <= ?",
+            Widok.Criteria = CriteriaOperator.Parse("[Przetwarzanie_Dokument.RodzajDokumentu] = 'Przetworzenie' AND [Przetwarzanie_Dokument.Status] != 'Anulowany' AND [Przetwarzanie_Dokument.DataWystawienia] >= ? AND [Przetwarzanie_Dokument.DataWystawienia] <= ?",
                                                     date_od, date_do);
 
             Widok.Reload();
@@ -106,8 +105,8 @@ namespace Allemex.Odpady.Raporty {
             if(przetworzone.Count > 0)
                 kryteria = kryteria + " AND [^.Towar.Id] IN (" + string.Join(", ", przetworzone) + @") ";
 
-            // Waste is dated by its PrzetwarzanieSprzetu_Dokument, not by the equipment document
-            // used for Widok.
+            // Waste is dated by its PrzetwarzanieSprzetu_Dokument, as the equipment by its processing
+            // document in Widok.
             kryteria = kryteria + " AND [^.PrzetwarzanieSprzetu_Dokument.Status] != 'Anulowany' AND [^.PrzetwarzanieSprzetu_Dokument.DataWystawienia] >= ? AND [^.PrzetwarzanieSprzetu_Dokument.DataWystawienia] <= ?";
 
             Widok_Odpady.Criteria = CriteriaOperator.Parse(kryteria, date_od, date_do);
