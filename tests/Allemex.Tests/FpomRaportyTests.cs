@@ -37,5 +37,18 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void FpomSummaryPreviewWithTheDateClearedShowsTheReport()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                using (var okno = DrzewoRaportowTests.OtworzZDrzewa<Allemex.Odpady.Raporty.Raporty_FPOM_ZestawienieDokumentow>())
+                {
+                    Field<DevExpress.XtraBars.BarEditItem>(okno, "Data").EditValue = null;
+                    Assert.NotNull(FakturyAkcyzaTests.Podglad(() => KontenerOknoTests.Obsluz(okno, "MenuDrukuj_PogladWydruku_ItemClick")));
+                }
+            }));
+        }
     }
 }

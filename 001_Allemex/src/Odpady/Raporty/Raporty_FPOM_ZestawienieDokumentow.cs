@@ -132,11 +132,11 @@ namespace Allemex.Odpady.Raporty
       String URL = "";
       report = new FPOM_Sprzedaz_MiesiacMagazyn__XlSX();
       Dictionary<String, Object> Parametry = new Dictionary<String, Object>();
+      if (Data.EditValue != null)
+      {
         // The month and year of the editor date select the report period.
         Parametry["p_Miesiac"] = ((DateTime)Data.EditValue).Date.Month;
         Parametry["p_Rok"] = ((DateTime)Data.EditValue).Date.Year;
-      if (Data.EditValue != null)
-      {
         Parametry["p_OdDnia"] = ((DateTime)Data.EditValue).Date;
         // Both range ends are the same selected date.
         Parametry["p_DoDnia"] = ((DateTime)Data.EditValue).Date;
@@ -150,10 +150,10 @@ namespace Allemex.Odpady.Raporty
       String URL = "";
       report = new FPOM_Sprzedaz_MiesiacMagazyn__XlSX();
       Dictionary<String, Object> Parametry = new Dictionary<String, Object>();
-      Parametry["p_Miesiac"] = ((DateTime)Data.EditValue).Date.Month;
-      Parametry["p_Rok"] = ((DateTime)Data.EditValue).Date.Year;
       if (Data.EditValue != null)
       {
+        Parametry["p_Miesiac"] = ((DateTime)Data.EditValue).Date.Month;
+        Parametry["p_Rok"] = ((DateTime)Data.EditValue).Date.Year;
         Parametry["p_OdDnia"] = ((DateTime)Data.EditValue).Date;
         Parametry["p_DoDnia"] = ((DateTime)Data.EditValue).Date;
       }
