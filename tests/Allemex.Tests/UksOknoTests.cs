@@ -77,6 +77,32 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void TheWeightAnalysisConfirmedWithOkAddsItsItemToTheDocument()
+        {
+            NaSesji(sesja =>
+            {
+                var grupa = new Allemex.Dodatki.GrupaKosztow(sesja);
+                var produkt = new ProduktUKS(sesja);
+                var uks = new xUKS(sesja) { Numer = "UKS/1" };
+                var linia = new xUKS_Pozycja(sesja) { Dokument = uks, Produkt = produkt, ZbiorczaGrupaKosztow = grupa, Ilosc = 10m, WspolczynnikPrzeliczeniowy = 2m };
+                grupa.Save(); produkt.Save(); uks.Save(); linia.Save();
+                OnSta(() =>
+                {
+                    using (var okno = new UKSOkno())
+                    {
+                        okno.Otworz(false, uks, false, null);
+                        okno.Show();
+                        using (KontenerOknoTests.Gdy<ObiektDokumentuKSHOkno>(analiza => analiza.DialogResult = DialogResult.OK))
+                            Obsluz(okno, "MenuAnalizaPozycji_ItemClick", null, null);
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                    }
+                });
+                var zapisane = new XPCollection<xUKS_Pozycja>(new Session(sesja.DataLayer)).Select(p => p.Ilosc).OrderBy(i => i);
+                Assert.Equal(new[] { 10m, 20m }, zapisane);
+            });
+        }
+
+        [Fact]
         public void EscapeClosesTheWindowWithCancel()
         {
             OnSta(() =>

@@ -539,7 +539,7 @@ namespace Allemex.Odpady
                 Okno.Sesja = Sesja;
                 if (Okno.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    xUKS_Pozycja NowaPozycja = new xUKS_Pozycja();
+                    xUKS_Pozycja NowaPozycja = new xUKS_Pozycja(Sesja);
                     // Parameters are cleaned before the document is assigned, so the assignment
                     // below is not cleared by the cleanup.
                     Okno.xModel.CleanParameters();
@@ -571,7 +571,9 @@ namespace Allemex.Odpady
                             NowaPozycja.Pojemniki.Add(PWP);
                         }
                     }
-                    
+                    // The new item joins the document's list only on OK, as Dodaj's does.
+                    NowaPozycja.Dokument = xModel;
+                    Dane_Pozycje.Add(NowaPozycja);
                 }
             }
         }
