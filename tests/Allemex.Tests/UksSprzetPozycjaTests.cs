@@ -96,5 +96,26 @@ namespace Allemex.Tests
             Assert.Equal(2.4m, nowa.Masa);
             Assert.Equal(7.2m, nowa.WartoscNetto);
         }
+
+        [Fact]
+        public void TheCardListOpensWithSeveralCardsTheLatestFirst()
+        {
+            var uow = new UnitOfWork();
+            string kod = Guid.NewGuid().ToString("N");
+            foreach (var (nazwa, lat) in new[] { ("Pralka", 2), ("Lodówka", 1) })
+                new UKS_Sprzet(uow) { NazwaSprzetu = nazwa, KodTowaru = kod, KodCPV = "39711000", Waluta = "default", DataOd = DateTime.Today.AddYears(-lat) };
+            var linia = new UKS_Sprzet_Pozycja(uow);
+            uow.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var karty = (XPCollection)Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar").Properties.DataSource;
+                    Assert.Equal(new[] { "Lodówka", "Pralka" }, karty.Cast<UKS_Sprzet>().Where(k => k.KodTowaru == kod).Select(k => k.NazwaSprzetu));
+                }
+            });
+        }
     }
 }

@@ -193,8 +193,8 @@ namespace Allemex.Odpady
                 CriteriaOperator c_GmiMiejsca = new BinaryOperator("NrGminy", ((Gmina)Gmina.GetValue("Gmina")).Nr);
 
                 Dane_Sprzet.Criteria = CriteriaOperator.And(c_WojMiejsca, c_PowMiejsca, c_GmiMiejsca);
-                Dane_Sprzet.Sorting = new SortingCollection(new SortProperty("Gmina.Powiat.Wojewodztwo.Numer", DevExpress.Xpo.DB.SortingDirection.Descending),
-                    new SortProperty("Gmina.IDTERYT", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("DataOd", DevExpress.Xpo.DB.SortingDirection.Descending),
+                Dane_Sprzet.Sorting = new SortingCollection(new SortProperty("NrWojewodztwa", DevExpress.Xpo.DB.SortingDirection.Descending),
+                    new SortProperty("NrPowiatu", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("NrGminy", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("DataOd", DevExpress.Xpo.DB.SortingDirection.Descending),
                     new SortProperty("DataDo", DevExpress.Xpo.DB.SortingDirection.Descending));
             }
             else
@@ -217,8 +217,8 @@ namespace Allemex.Odpady
                 CriteriaOperator c6 = new BinaryOperator("KodCPV", PustaWartosc, BinaryOperatorType.NotEqual);
 
                 Dane_Sprzet.Criteria = c1 & c2 & c3 & c4 & c5 & c6 & c_waluta;
-                Dane_Sprzet.Sorting = new SortingCollection(new SortProperty("Gmina.Powiat.Wojewodztwo.Numer", DevExpress.Xpo.DB.SortingDirection.Descending),
-                    new SortProperty("Gmina.IDTERYT", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("DataOd", DevExpress.Xpo.DB.SortingDirection.Descending),
+                Dane_Sprzet.Sorting = new SortingCollection(new SortProperty("NrWojewodztwa", DevExpress.Xpo.DB.SortingDirection.Descending),
+                    new SortProperty("NrPowiatu", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("NrGminy", DevExpress.Xpo.DB.SortingDirection.Descending), new SortProperty("DataOd", DevExpress.Xpo.DB.SortingDirection.Descending),
                     new SortProperty("DataDo", DevExpress.Xpo.DB.SortingDirection.Descending));
             }
 
