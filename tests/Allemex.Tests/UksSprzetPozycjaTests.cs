@@ -117,5 +117,37 @@ namespace Allemex.Tests
                 }
             });
         }
+
+        [Fact]
+        public void WybierzRefusesACardOfTheGroupAndKindOfALineAlreadyAdded()
+        {
+            var uow = new UnitOfWork();
+            var grupa = new UKS_Sprzet_Grupa(uow) { NrGrupy = "1" };
+            var rodzaj = new UKS_Sprzet_Grupa_Rodzaj(uow) { NrRodzaju = "2", Grupa = grupa };
+            UKS_Sprzet Karta(string nazwa) => new UKS_Sprzet(uow) { NazwaSprzetu = nazwa, Grupa = grupa, Grupa_Rodzaj = rodzaj, KodTowaru = "7", KodCPV = "39711000", Waluta = "default", DataOd = DateTime.Today.AddYears(-1), Ilosc = 2m, Brutto = 1.5m, Netto = 0.5m, Cena = 3m };
+            var linia = new UKS_Sprzet_Pozycja(uow);
+            new UKS_Sprzet_Pozycja(uow) { Sprzet = Karta("Pralka"), xModel = linia, EditNr = 1 };
+            var lodowka = Karta("Lodówka");
+            uow.CommitChanges();
+            OnSta(() =>
+            {
+                using (var okno = new UKS_Sprzet_Pozycja_Okno { xModel = linia })
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    var karty = Field<Allemex.Dodatki.Interfejs.dsSearchLookUpEdit>(okno, "cmbTowar");
+                    var widok = (DevExpress.XtraGrid.Views.Grid.GridView)karty.Properties.View;
+                    widok.FocusedRowHandle = Enumerable.Range(0, widok.RowCount).Single(i => ((UKS_Sprzet)widok.GetRow(i)).Id == lodowka.Id);
+                    karty.EditValue = lodowka.Id;
+                    using (var zegar = new Timer { Interval = 100 })
+                    {
+                        zegar.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+                        zegar.Start();
+                        Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_Wybierz").PerformClick();
+                    }
+                }
+            });
+            Assert.Equal("Pralka", linia.Pozycja.Single().Sprzet.NazwaSprzetu);
+        }
     }
 }

@@ -290,14 +290,15 @@ namespace Allemex.Odpady
                 }
                 DevExpress.XtraGrid.Views.Grid.GridView GridView = (DevExpress.XtraGrid.Views.Grid.GridView)cmbTowar.Properties.View;
                 long ID = Convert.ToInt64(GridView.GetFocusedRowCellValue("ID"));
-                // The focused row's ID is looked up as a Towary object. Its group and kind numbers
-                // are compared with the existing items.
-                Sprzet thisTowar = xModel.MyUnitOfWork.GetObjectByKey(typeof(Sprzet), ID) as Sprzet;
+                // The focused row's ID is looked up as the equipment card (UKS_Sprzet) it is. Its
+                // group and kind numbers are compared with the existing items; the new-card row has
+                // no card yet, so nothing matches it here.
+                UKS_Sprzet thisTowar = xModel.MyUnitOfWork.GetObjectByKey(typeof(UKS_Sprzet), ID) as UKS_Sprzet;
                 // Only items with EditNr != 0 are checked. A matching group and kind number pair
                 // is refused as a duplicate.
                 UKS_Sprzet_Pozycja p2 = xModel.Pozycja.FirstOrDefault(r => (r.EditNr != 0 && (
-                    ((UKS_Sprzet_Grupa)r.Grupa).NrGrupy == thisTowar.NumerGrupy &&
-                    ((UKS_Sprzet_Grupa_Rodzaj)r.Grupa_Rodzaj).NrRodzaju == thisTowar.NumerRodzaju
+                    ((UKS_Sprzet_Grupa)r.Grupa).NrGrupy == thisTowar?.Grupa?.NrGrupy &&
+                    ((UKS_Sprzet_Grupa_Rodzaj)r.Grupa_Rodzaj).NrRodzaju == thisTowar?.Grupa_Rodzaj?.NrRodzaju
                 )));
                 if (p2 != null && Convert.ToString(cmbTowar.EditValue) != "-1")
                 {
