@@ -51,6 +51,8 @@ namespace Allemex.Odpady
             // OverflowException.
             xModel.KolejnyNumer = (int)KolejnyNumer.Value;
             xModel.Seria = SeriaDokumentow.Text;
+            // The chosen method's Value, the one Load matches against TypNumeracji.
+            xModel.TypNumeracji = Convert.ToInt32(((dynamic)SposobNumeracji.SelectedItem).Value);
             // On a UnitOfWork, Save only marks the object; it is written when the unit of work is
             // committed.
             Sesja.Save(xModel);
