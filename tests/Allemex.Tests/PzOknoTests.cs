@@ -56,5 +56,30 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void DoubleClickedGoodsWithAPriceOfNoContractorTakeTheGoodsPrice()
+        {
+            NaSesji(sesja =>
+            {
+                var kontrahent = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Firma Alfa" };
+                kontrahent.Save();
+                var towar = new Towar(sesja) { NazwaTowaru = "Złom stali", KodOdpadu = "170405", CenaNetto = 0.5m };
+                towar.Save();
+                new Towar_CenaKontrahenta(sesja) { Towar = towar, Cena = 0.7m, OpisCeny = "Cena hurtowa" }.Save();
+                OnSta(() =>
+                {
+                    var uow = new UnitOfWork(sesja.DataLayer);
+                    var pz = new xPZOdpady(uow) { Kontrahent = uow.GetObjectByKey<Allemex.Kontrahenci.xKontrahent>(kontrahent.Id) };
+                    using (var okno = new xPZOdpady_Okno { Sesja = uow, xModel = pz })
+                    {
+                        okno.Show();
+                        using (Gdy<xPZOdpadyPozycja_Okno>(linia => Obsluz(linia, "PrzyciskOK_Click")))
+                            Obsluz(okno, "WidokListy_Towary_DoubleClick");
+                        Assert.Equal(0.5m, pz.Pozycje.Single().CenaNetto);
+                    }
+                });
+            });
+        }
     }
 }

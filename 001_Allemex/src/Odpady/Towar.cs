@@ -818,8 +818,8 @@ namespace Allemex.Odpady
         public decimal ZnajdzCeneKontrahenta(int IdKontrahenta)
         {
             // Matches on the contractor's Id, not on object identity, so an entry loaded in a
-            // different session still matches.
-            Towar_CenaKontrahenta recCenaKontrahenta = CenyKontrahentow.FirstOrDefault(p => p.Kontrahent.Id == IdKontrahenta);
+            // different session still matches; an entry with no contractor matches none.
+            Towar_CenaKontrahenta recCenaKontrahenta = CenyKontrahentow.FirstOrDefault(p => p.Kontrahent?.Id == IdKontrahenta);
             if (recCenaKontrahenta != null)
                 return recCenaKontrahenta.Cena;
             else
