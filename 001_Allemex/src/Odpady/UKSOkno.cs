@@ -351,7 +351,7 @@ namespace Allemex.Odpady
             // skips everything, which leaves the previous Kontrahent on the model.
             if (cmbKontrahent.Focused == true && cmbKontrahent.EditValue != null)
             {
-                xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Central.Kontrahent;
+                xModel.Kontrahent = cmbKontrahent.EditValue as Allemex.Kontrahenci.xKontrahent;
 
                 // Customer info is copied only when the memo is empty, so text already typed or
                 // loaded there is kept when the customer changes.
