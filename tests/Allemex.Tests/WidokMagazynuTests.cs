@@ -76,6 +76,26 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void RestoringTheDefaultsDeletesTheLayoutsTheViewOpensWith()
+        {
+            var pliki = new[] { Application.StartupPath + @"\Layout\MagazynOdpady_Kolumny.xml", Application.StartupPath + @"\Layout\MagazynOdpady.Paski.xml" };
+            ZUsluga(new Dictionary<string, string> { ["/magazyny/pokaz"] = Magazyny, ["/magazyny/odpady/stan/pokaz"] = "[]", ["/magazyny/odpady/sprzet/stan"] = "[]" }, new List<string>(), () =>
+            {
+                System.IO.Directory.CreateDirectory(Application.StartupPath + @"\Layout");
+                foreach (var plik in pliki)
+                    System.IO.File.WriteAllText(plik, "<Layout/>");
+                using (var okno = new Allemex.Odpady.WidokMagazynu_Okno())
+                {
+                    okno.Show();
+                    Application.DoEvents();
+                    using (KontenerOknoTests.Gdy<Form>(f => f.DialogResult = DialogResult.Yes, "MessageBox"))
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuUstawienia_PrzywrocDomyslne").PerformClick();
+                    Assert.DoesNotContain(pliki, System.IO.File.Exists);
+                }
+            });
+        }
+
+        [Fact]
         public void AnRWForEquipmentWithADailyRateOpensWithItsLineAndTheViewWaitsForIt()
         {
             ZUsluga(new Dictionary<string, string>

@@ -340,13 +340,16 @@ namespace Allemex.Odpady
         }
 
         /// <summary>
-        /// Asks a Yes/No question and, on Yes, opens the ribbon print preview of the waste grid.
+        /// Asks a Yes/No question and, on Yes, deletes the column and toolbar layouts that the Load
+        /// handler restores, so the window next opens with its default layout.
         /// </summary>
         private void MenuUstawienia_PrzywrocDomyslne_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (XtraMessageBox.Show("Czy chcesz przywrócić domyślne ustawienia otwierania okien? Okna, które mają zapisane swoje ustawienia nie zostaną otwarte!", "Pytanie", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                ListaTowarow.ShowRibbonPrintPreview();
+                foreach (var Plik in new[] { Application.StartupPath + @"\Layout\MagazynOdpady_Kolumny.xml", Application.StartupPath + @"\Layout\MagazynOdpady.Paski.xml" })
+                    if (File.Exists(Plik))
+                        File.Delete(Plik);
             }
         }
 
