@@ -51,6 +51,25 @@ namespace Allemex.Tests
             });
         }
 
+        [Fact]
+        public void AdvisoryYearMonthSeriesStillTakesItsCounterFromTheOrderNumbersAfterAYearChange()
+        {
+            NaSesji(sesja =>
+            {
+                var rok = DateTime.Now.Year;
+                var seria = new Zamowienie_SeriaNumeracji(sesja) { Nazwa = "ZAM", Seria = (rok - 1) + "/12/31", TypNumeracji = Allemex.Dodatki.TypNumeracji.DoTRokMiesiac_Doradztwo };
+                seria.Save();
+                string blad = null;
+                OnSta(() => blad = RaportyTests.Komunikat(() =>
+                {
+                    foreach (var numer in new[] { "ZAM/0005/", "ZAM/0006/" })
+                        Zamowienie_SeriaNumeracji.GenerujNumer(new Zamowienie(sesja) { Seria = seria, Numer = numer + rok, DataZgloszenia = DateTime.Now });
+                }));
+                Assert.Null(blad);
+                Assert.Equal(6, seria.KolejnyNumer);
+            });
+        }
+
         /// <summary>Fills the new line of the order's lines window and adds it with Dodaj.</summary>
         static void DodajPozycje(Zamowienie_ListaPozycji_Okno okno, string towar, decimal ilosc)
         {

@@ -174,10 +174,9 @@ namespace Allemex.Odpady
                                     }
                                     else
                                     {
-                                        // On a year change, Seria is rewritten as "yyyy/MM". That
-                                        // key is 7 characters long, so the next Substring(0, 10)
-                                        // on it throws.
-                                        Seria.Seria = DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString("D2"); Seria.KolejnyNumer = Convert.ToInt32(xDokument.Numer.Substring(cyfry_pos, cyfry_ilosc));
+                                        // On a year change, Seria is rewritten as today's
+                                        // "yyyy/MM/dd", the form the check above reads.
+                                        Seria.Seria = DateTime.Now.Year.ToString() + "/" + DateTime.Now.Month.ToString("D2") + "/" + DateTime.Now.Day.ToString("D2"); Seria.KolejnyNumer = Convert.ToInt32(xDokument.Numer.Substring(cyfry_pos, cyfry_ilosc));
                                     }
 
                                     break;
