@@ -187,6 +187,26 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void OkPressedAgainAfterAFailedSaveOfAnIssueKeepsItsAmountsNegative()
+        {
+            NaMagazynie(warstwa => OnSta(() =>
+            {
+                using (var uow = new UnitOfWork(warstwa)) { new xPPO(uow) { Numer = "007/PPO/2026" }; uow.CommitChanges(); }
+                var sesja = new UnitOfWork(warstwa);
+                var dokument = new xPPO(sesja) { DataWystawienia = new DateTime(2026, 3, 5), KPONumer = 4 };
+                var linia = new xPPO_Pozycja(sesja) { IloscTowaru = 150m, WartoscNetto = 300m };
+                dokument.Pozycje.Add(linia);
+                // The number the series gives is taken: the first OK and the second are refused.
+                Assert.Equal(new[] { "Dokument o podanym numerze już istnieje w bazie!" }, OkNa(sesja, dokument, okno =>
+                {
+                    KontenerOknoTests.Gdy<Form>(f => f.Close(), "MessageBox");
+                    Field<SimpleButton>(okno, "PrzyciskOK").PerformClick();
+                }));
+                Assert.Equal((-150m, -300m), (linia.IloscTowaru, linia.WartoscNetto));
+            }));
+        }
+
+        [Fact]
         public void OkOnAnIntakeAndAnIssueAtOnceIsRefused()
         {
             NaMagazynie(warstwa => OnSta(() =>

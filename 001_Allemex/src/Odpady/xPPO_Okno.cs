@@ -600,14 +600,15 @@ namespace Allemex.Odpady
                     {
                         // With no PPO number the document is an issue, so amounts are stored
                         // negative. For example, WartoscNetto 120 becomes -120, IloscZalegla 5
-                        // becomes -5 and IlePoz 3 becomes -3. ZnakWartosci is set to 1 for this
-                        // case.
-                        foreach (PpoPosition p in xModel.LPozycje) { p.WartoscNetto = -p.WartoscNetto; p.IloscZalegla = -p.IloscZalegla; } xModel.IlePoz = -xModel.IlePoz; xModel.ZnakWartosci = 1;
-                        // The register rows get the same sign flip and are marked for "LKO"
-                        // update.
-                        foreach (xPPO_KPOwB k in xModel.LWKPO)      { k.WartoscNetto = -k.WartoscNetto; k.IloscZalegla = -k.IloscZalegla; k.Aktualizuj = "LKO"; }
-                        // Quantities are negated too, and the starting quantity is reset to 0.
-                        foreach (PpoPosition w in xModel.LPozycje) { w.IloscTowaru = -w.IloscTowaru; w.IloscTowaruKStart = 0; }
+                        // becomes -5 and IlePoz 3 becomes -3; an amount already negative (an OK
+                        // pressed again after a save that failed) stays so. ZnakWartosci is set
+                        // to 1 for this case.
+                        foreach (PpoPosition p in xModel.LPozycje) { p.WartoscNetto = -Math.Abs(p.WartoscNetto); p.IloscZalegla = -Math.Abs(p.IloscZalegla); } xModel.IlePoz = -Math.Abs(xModel.IlePoz); xModel.ZnakWartosci = 1;
+                        // The register rows are made negative the same way and are marked for
+                        // "LKO" update.
+                        foreach (xPPO_KPOwB k in xModel.LWKPO)      { k.WartoscNetto = -Math.Abs(k.WartoscNetto); k.IloscZalegla = -Math.Abs(k.IloscZalegla); k.Aktualizuj = "LKO"; }
+                        // Quantities are made negative too, and the starting quantity is reset to 0.
+                        foreach (PpoPosition w in xModel.LPozycje) { w.IloscTowaru = -Math.Abs(w.IloscTowaru); w.IloscTowaruKStart = 0; }
                     }
                 }
             }
