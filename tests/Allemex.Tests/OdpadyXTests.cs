@@ -336,6 +336,26 @@ namespace Allemex.Tests
             Assert.Equal(2, protokol.ZnajdzKod("160214").KPO);
             Assert.Equal(0, protokol.ZnajdzKod("170405").KPO);
         }
+
+        [Fact]
+        public void IntakeProtocolChecksEachCodeWithAZoneKeyOfItsOwn()
+        {
+            XpoDefault.DataLayer = NowaWarstwa();
+            XpoDefault.Session = new Session(XpoDefault.DataLayer);
+            foreach (string strefa in new[] { "160214-Gmina-nie-Promnik-OD", "160214-Gmina-nie-Promnik-PRO", "170405-Gmina-nie-Promnik-OD", "170405-Gmina-nie-Promnik-PRO", "170405-Gmina-nie-Promnik-PRO" })
+                new Allemex.PPOZEE.ViewModel.ZastosowanyParametr(XpoDefault.Session) { Strefa = strefa, Filtr_ZPZ = true, Wyjasnienie = "KPO: " + strefa }.Save();
+
+            var sesja = new UnitOfWork(XpoDefault.DataLayer);
+            var protokol = new xProtokolPrzyjeciaSprzetu(sesja) { Przekazujacy = new Allemex.Kontrahenci.xKontrahent(sesja) };
+            foreach (string kod in new[] { "160214", "170405" })
+            {
+                protokol.KodyOdpadow.Add(new xProtokolPrzyjeciaSprzetu_PozycjaKodow(sesja) { KodOdpadu = kod });
+                protokol.Odpady.Add(new xProtokolPrzyjeciaSprzetu_PozycjaOdpadow(sesja) { KodOdpadu = kod });
+            }
+            protokol.SzukajKPO();
+            Assert.Equal(1, protokol.ZnajdzKod("160214").KPO);
+            Assert.Equal(2, protokol.ZnajdzKod("170405").KPO);
+        }
     }
 
     /// <summary>The waste windows of the x* files, opened on the program's default database.</summary>

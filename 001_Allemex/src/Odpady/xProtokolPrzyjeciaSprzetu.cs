@@ -292,15 +292,14 @@ namespace Allemex.Odpady {
                     strefaod2 = "Dzialalnosc-Koszalin";
                 for (int i = 0; i < KodyOdpadow.Count; i++)
                 {
-                    // strefaod is prefixed with the code on each pass without being reset, so with
-                    // several codes the key keeps growing.
+                    // Each code is checked with a key of its own: the code, then the zone.
                     if (!string.IsNullOrEmpty(strefaod2))
                     {
-                        strefaod = $@"{KodyOdpadow[i].KodOdpadu}-{strefaod}";
+                        string klucz = $@"{KodyOdpadow[i].KodOdpadu}-{strefaod}";
                         // Slashes in a waste code are escaped as %2F so the code can sit inside
                         // the zone key.
-                        strefaod = strefaod.Replace("/", "%2F");
-                        xx.SprawdzKPO(transportujacy != null && transportujacy.WDemontazu, false, false, strefaod);
+                        klucz = klucz.Replace("/", "%2F");
+                        xx.SprawdzKPO(transportujacy != null && transportujacy.WDemontazu, false, false, klucz);
                         if (xx.WyjaslnienieGotowe == "")
                             KodyOdpadow[i].KPO = 0;
                     }
@@ -315,9 +314,9 @@ namespace Allemex.Odpady {
 
                     if (!string.IsNullOrEmpty(strefaod2))
                     {
-                        strefaod = $@"{KodyOdpadow[i].KodOdpadu}-{strefaod}";
-                        strefaod = strefaod.Replace("/", "%2F");
-                        xx.SprawdzKPO(transportujacy != null && transportujacy.WDemontazu, false, false, strefaod);
+                        string klucz = $@"{KodyOdpadow[i].KodOdpadu}-{strefaod}";
+                        klucz = klucz.Replace("/", "%2F");
+                        xx.SprawdzKPO(transportujacy != null && transportujacy.WDemontazu, false, false, klucz);
                         if (xx.WyjaslnienieGotowe == "")
                         {
                             KodyOdpadow[i].KPO = 0;
@@ -348,10 +347,9 @@ namespace Allemex.Odpady {
                             break;
                         }
                     }
-                    // Like strefaod, strefapro keeps the prefix from earlier codes because it is
-                    // reassigned, not rebuilt.
-                    strefapro = $@"{KodyOdpadow[i].KodOdpadu}-{strefapro}";
-                    strefapro = strefapro.Replace("/", "%2F");
+                    // Like the key of strefaod, the key of strefapro is built for each code.
+                    string kluczpro = $@"{KodyOdpadow[i].KodOdpadu}-{strefapro}";
+                    kluczpro = kluczpro.Replace("/", "%2F");
                     // A code with no matching item ends the whole method, leaving later codes
                     // unchecked; calling WeryfikujKody first avoids this.
                     if(odpad == null)
@@ -376,19 +374,19 @@ namespace Allemex.Odpady {
                     if (domagazynu)
                     {
                         if (doodzysku)
-                            xx.SprawdzKPO(Przekazujacy.WDemontazu, false, false, strefapro);
+                            xx.SprawdzKPO(Przekazujacy.WDemontazu, false, false, kluczpro);
                         else
-                            xx.SprawdzKPO(Przekazujacy.WDemontazu, false, true, strefapro);
+                            xx.SprawdzKPO(Przekazujacy.WDemontazu, false, true, kluczpro);
                     }
                     else
-                        xx.SprawdzKPO(Przekazujacy.WDemontazu, false, false, strefapro);
+                        xx.SprawdzKPO(Przekazujacy.WDemontazu, false, false, kluczpro);
                     // When the first check gives no explanation for a zR12 item, a second check
                     // runs with the "-DOZU" key and the filter flag from the first check.
                     if (xx.WyjaslnienieGotowe == "" && odpad.MetodaUnieszkodliwiania != null && odpad.MetodaUnieszkodliwiania.Kod == "zR12")
                     {
-                        strefapro = strefapro.Replace(strefapro, "-PRO");
-                        strefapro = $@"{strefapro}-DOZU";
-                        xx.SprawdzKPO(Przekazujacy.WDemontazu, false, xx.Parametr3_Filtr_ZPZ, strefapro);
+                        kluczpro = kluczpro.Replace(kluczpro, "-PRO");
+                        kluczpro = $@"{kluczpro}-DOZU";
+                        xx.SprawdzKPO(Przekazujacy.WDemontazu, false, xx.Parametr3_Filtr_ZPZ, kluczpro);
                     }
                     // KPO stores the number of matches found, or 0 when there is no result list,
                     // and each code row is saved on its own.
