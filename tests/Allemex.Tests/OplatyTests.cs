@@ -175,6 +175,17 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void BoilerFeeIsItsFuelInTheRangeAtTheRateOfItsFuelForTheYear()
+        {
+            var sesja = new Session(NowaWarstwa());
+            new GazyPyly_Stawka(sesja) { Rodzaj = "wegiel", RokObowiazywania = 2023, Stawka = 10.10M, Jednostka = "Mg" }.Save();
+            var kociol = new Kociol_5MW(sesja) { RodzajPaliwa = "wegiel" };
+            kociol.Spalanie.Add(new Kociol_5MW_Spalanie(sesja) { Data = new DateTime(2023, 1, 10), Ilosc = 4m });
+            kociol.Spalanie.Add(new Kociol_5MW_Spalanie(sesja) { Data = new DateTime(2023, 3, 5), Ilosc = 6m });
+            Assert.Equal(101.0M, kociol.ObliczOplate(new DateTime(2023, 1, 1), new DateTime(2023, 6, 30)));
+        }
+
+        [Fact]
         public void RainwaterTableSumsTheFeesOfEachMunicipalityAtTheRateInForce()
         {
             var sesja = new Session(NowaWarstwa());

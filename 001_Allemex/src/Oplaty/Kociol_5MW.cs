@@ -167,13 +167,13 @@ namespace Allemex.Oplaty
         /// </summary>
         /// <param name="DataOd">Data od</param>
         /// <param name="DataDo">Data do</param>
-        /// <returns>Obliczona ilosc paliw dla przedzialu i obiektu</returns>
+        /// <returns>Obliczona oplata dla przedzialu i obiektu: ilosc paliwa razy stawka rodzaju paliwa (GazyPyly_Stawka) z roku DataOd, 0 bez stawki</returns>
         public decimal ObliczOplate(DateTime DataOd, DateTime DataDo)
         {
             //Blok wyliczen
             decimal xPaliwo = this.ObliczIloscPaliwa(DataOd, DataDo);
             //Zwroc wartosc
-            return xPaliwo;
+            return xPaliwo * (GazyPyly_Stawka.Znajdz(Session, RodzajPaliwa, DataOd.Year)?.Stawka ?? 0M);
         }
 
         
