@@ -553,6 +553,34 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void AveragePriceStockPreviewListsTheStockRowsTheRefreshBuilt()
+        {
+            OnSta(() =>
+            {
+                using (var okno = new RaportOdpady_StanSredniaCena())
+                {
+                    okno.Show();
+                    // The refresh's statement needs the SQL server: its rows are put in as it leaves them.
+                    var pole = typeof(RaportOdpady_StanSredniaCena).GetField("Raport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                    var raport = (System.Collections.IList)Activator.CreateInstance(pole.FieldType);
+                    var wiersz = Activator.CreateInstance(pole.FieldType.GetGenericArguments()[0]);
+                    foreach (var (nazwa, wartosc) in new (string, object)[] { ("NazwaTowaru", "Złom stalowy"), ("KodOdpadu", "17 04 05"), ("Jednostka", "Mg"), ("CenaSrednia", 10m), ("StanBiezacy", 36m), ("WartoscNetto", 360m) })
+                        wiersz.GetType().GetProperty(nazwa).SetValue(wiersz, wartosc);
+                    wiersz.GetType().GetProperty("Pozycje").SetValue(wiersz, Activator.CreateInstance(wiersz.GetType().GetProperty("Pozycje").PropertyType));
+                    raport.Add(wiersz);
+                    pole.SetValue(okno, raport);
+                    var otwarte = Application.OpenForms.Cast<Form>().ToList();
+                    Field<DevExpress.XtraEditors.SimpleButton>(okno, "Przycisk_PodgladWydruku").PerformClick();
+                    var podglad = Application.OpenForms.Cast<Form>().Single(f => !otwarte.Contains(f));
+                    string tekst = podglad.Controls[0].Text;
+                    podglad.Close();
+                    Assert.Contains("Złom stalowy", tekst);
+                    Assert.Contains("17 04 05", tekst);
+                }
+            });
+        }
+
+        [Fact]
         public void AveragePurchasePriceReportAveragesTheReceiptLineValuesAndValuesTheStockLeft()
         {
             NaWlasnejBazie(uow =>

@@ -299,6 +299,7 @@ namespace Allemex.Raporty
                 return;
 
             XtraReport raport = new RaportOdpady_StanSredniaCena_Wydruk();
+            var tabela = (DevExpress.XtraReports.UI.XRTable)raport.FindControl("tabelaListaWybranych", true);
 
             raport.Parameters["DataStanu"].Value = DataStanu.EditValue;
             raport.Parameters["DataWydruku"].Value = DateTime.Now;
@@ -318,6 +319,7 @@ namespace Allemex.Raporty
                 // Holds the price of the last printed row, used for rows without details in the
                 // second loop.
                 WartoscNetto_Srednie = p.CenaSrednia;
+                tabela.Rows.Add(wiersz);
             }
 
 
@@ -331,6 +333,7 @@ namespace Allemex.Raporty
                 wiersz.Cells.Add(new DevExpress.XtraReports.UI.XRTableCell() { Text = Allemex.Formatuj.Ilosc(p.StanBiezacy) });
                 wiersz.Cells.Add(new DevExpress.XtraReports.UI.XRTableCell() { Text = "0,00 PLN" });
                 WartoscNetto_Srednie = p.CenaSrednia;
+                tabela.Rows.Add(wiersz);
             }
 
             if (podglad)

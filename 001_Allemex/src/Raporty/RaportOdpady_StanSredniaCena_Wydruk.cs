@@ -2,7 +2,7 @@ using DevExpress.XtraReports.UI;
 
 namespace Allemex.Raporty
 {
-    /// <summary>Printout of the stock at average prices: its title with the stock and printing dates (parameters DataStanu, DataWydruku).</summary>
+    /// <summary>Printout of the stock at average prices: its title with the stock and printing dates (parameters DataStanu, DataWydruku) and the table of stock rows (tabelaListaWybranych) the window fills.</summary>
     public class RaportOdpady_StanSredniaCena_Wydruk : XtraReport
     {
         public RaportOdpady_StanSredniaCena_Wydruk()
@@ -15,7 +15,9 @@ namespace Allemex.Raporty
             var daty = new XRLabel { Top = 30 };
             daty.ExpressionBindings.Add(new ExpressionBinding("Text", "'Stan na ' + FormatString('{0:d}', ?DataStanu) + ', wydruk ' + FormatString('{0:g}', ?DataWydruku)"));
             naglowek.Controls.Add(daty);
-            Bands.AddRange(new Band[] { naglowek, new DetailBand() });
+            var szczegoly = new DetailBand();
+            szczegoly.Controls.Add(new XRTable { Name = "tabelaListaWybranych" });
+            Bands.AddRange(new Band[] { naglowek, szczegoly });
         }
     }
 }
