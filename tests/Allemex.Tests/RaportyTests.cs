@@ -750,7 +750,7 @@ namespace Allemex.Tests
                 foreach (var (magazyn, gmina, data, ilosc) in new[] { (iko, "Suchy Las", new DateTime(2026, 3, 3), 100m), (iko, " suchy las", new DateTime(2026, 3, 20), 50m), (inny, "Suchy Las", new DateTime(2026, 3, 4), 70m), (iko, "Suchy Las", new DateTime(2026, 4, 1), 90m) })
                 {
                     var dw = new DowodWydania(uow) { Grupa = 1, DataWystawienia = data, PrzekazujacyMiejscowosc = gmina, Przejmujacy = spalarnia, Magazyn = magazyn };
-                    dw.Pozycje.Add(new DowodWydania_Pozycja(uow) { Towar = olej, NumerTowaru = "13 02 05*", Ilosc = ilosc });
+                    dw.Pozycje.Add(new DowodWydania_Pozycja(uow) { Towar = olej, NumerTowaru = "13 02 05*", Ilosc = ilosc, IloscPrzejeta = ilosc - 1m });
                 }
             }, () =>
             {
@@ -761,6 +761,7 @@ namespace Allemex.Tests
                     Assert.Equal("SUCHY LAS", wiersz.Gmina);
                     Assert.Equal("SPALARNIA", wiersz.Instalacja);
                     Assert.Equal(150m, wiersz.IloscPrzekazana);
+                    Assert.Equal(148m, wiersz.IloscPrzejeta);
                     Assert.Equal(2, wiersz.LiczbaDokumentow);
                 }
             });
