@@ -69,5 +69,16 @@ namespace Allemex.Tests
                 });
             });
         }
+
+        [Fact]
+        public void PickUpOrderSeriesListMakesTheDefaultSeriesOnceAndKeepsIt()
+        {
+            NaSesji(sesja =>
+            {
+                ZlecenieOdbioru_SeriaNumeracji.GenerujListe(null);
+                var serie = ZlecenieOdbioru_SeriaNumeracji.GenerujListe(new Session(sesja.DataLayer));
+                Assert.Equal(new[] { ("Domyślna", "ZO", 1) }, serie.Select(s => (s.Nazwa, s.Seria, s.KolejnyNumer)).ToArray());
+            });
+        }
     }
 }

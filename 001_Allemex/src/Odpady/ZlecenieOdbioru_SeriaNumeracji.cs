@@ -78,13 +78,13 @@ namespace Allemex.Odpady
 		{
 			if (Sesje.SesjaRobocza().FindObject<ZlecenieOdbioru_SeriaNumeracji>(null) == null)
 			{
-				// Built with the parameterless constructor, so the record lands in the default
-				// session rather than the working one queried above.
-				ZlecenieOdbioru_SeriaNumeracji Seria = new ZlecenieOdbioru_SeriaNumeracji();
+				// Built and saved in the working session queried above, so the next call finds it.
+				ZlecenieOdbioru_SeriaNumeracji Seria = new ZlecenieOdbioru_SeriaNumeracji(Sesje.SesjaRobocza());
 				Seria.Nazwa = "Domyślna";
 				Seria.Seria = "ZO";
 				Seria.KolejnyNumer = 1;
 				Seria.Typ = Domyslne.Numerator_Typ;
+				Seria.Save();
 			}
 		}
 
