@@ -57,19 +57,19 @@ namespace Allemex.Odpady {
           OpenRouteService.Models.RouteServiceRequest request = new OpenRouteService.Models.RouteServiceRequest(OpenRouteService.RouteType.Driving) { CalculateCoordinates = true, SaveInstructions = true };
           request.AddPoints(punkty.ToArray());
           RouteServiceResponse output = null;
-          OpenRouteService.APIErrorException PrzechwyconyWyjatek = null;
+          Exception PrzechwyconyWyjatek = null;
           // The route call runs on its own thread so this thread can stop waiting after a bounded
           // time.
           new System.Threading.Thread(() => {
             try {
               output = OpenRouteService.Directions.DoRouteService(request);
             }
-            catch (OpenRouteService.APIErrorException ee) {
+            catch (Exception ee) {
               PrzechwyconyWyjatek = ee;
             }
           }).Start();
           // 60 checks of 1000 ms each give up after about 60 seconds; on timeout or a caught
-          // APIErrorException nothing is drawn.
+          // exception (an API error, a network failure) nothing is drawn.
           int limitCzasu = 60;
           while (output == null && PrzechwyconyWyjatek == null && limitCzasu > 0) {
             limitCzasu--;
