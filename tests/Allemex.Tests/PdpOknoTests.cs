@@ -157,5 +157,22 @@ namespace Allemex.Tests
                 Assert.True(System.IO.File.Exists(plik));
             }
         }
+
+        [Fact]
+        public void DeletingOneLineOfASavedPackagingReportKeepsTheReportAndItsOtherLine()
+        {
+            using (var uow = NowaBaza())
+            {
+                XpoDefault.Session = uow;
+                var raport = new Allemex.Odpady.EDPO_DPR(uow) { Numer = "8/2024" };
+                var linia = new Allemex.Odpady.EDPO_DPR_Pozycja(uow) { Naglowek = raport, Szklo_MasaPrzekazanych = 3m };
+                new Allemex.Odpady.EDPO_DPR_Pozycja(uow) { Naglowek = raport, Stal_MasaPrzekazanych = 5m };
+                uow.CommitChanges();
+                linia.Delete();
+                uow.CommitChanges();
+                var zapisany = new XPCollection<Allemex.Odpady.EDPO_DPR>(new Session(uow.DataLayer)).Single();
+                Assert.Equal(("8/2024", 5m), (zapisany.Numer, zapisany.Pozycje.Single().Stal_MasaPrzekazanych));
+            }
+        }
     }
 }
