@@ -92,6 +92,32 @@ namespace Allemex.Tests
             });
         }
         [Fact]
+        public void EquipmentModyfikujKeepsTheLinesIntroducerAndItsZseieReportTick()
+        {
+            NaSesji(sesja => OnSta(() =>
+            {
+                var sesjaKarty = new UnitOfWork(sesja.DataLayer);
+                var karta = KpoOknoTests.NowaKarta(sesjaKarty);
+                karta.KodOdpadu = "160214";
+                var linia = new xKPO_Sprzet(sesjaKarty) { NazwaSprzetu = "Pralka", KodOdpadu = "160214", Masa = 5m, Jednostka = "kg", Wprowadzajacy_Info = "Elektro Sp. z o.o." };
+                karta.Sprzet.Add(linia);
+                using (KpoOknoTests.ZamykajKomunikaty())
+                using (var okno = new xKPO_Okno { Sesja = sesjaKarty, xModel = karta })
+                {
+                    okno.Show();
+                    Field<DevExpress.XtraLayout.TabbedControlGroup>(okno, "Zakladki").SelectedTabPage = Field<DevExpress.XtraLayout.LayoutControlGroup>(okno, "Zakladka_Sprzet");
+                    Application.DoEvents();
+                    string wprowadzajacy = null;
+                    PpoOknoTests.ZDialogiem<xKPO_Sprzet_Okno>(f =>
+                    {
+                        wprowadzajacy = Field<DevExpress.XtraRichEdit.RichEditControl>(f, "Wprowadzajacy_Info").Text;
+                        Field<SimpleButton>(f, "Przycisk_OK").PerformClick();
+                    }, () => Field<SimpleButton>(okno, "Przycisk_Sprzet_Modyfikuj").PerformClick());
+                    Assert.Equal(("Elektro Sp. z o.o.", false), (wprowadzajacy, linia.SprawozdaniaZSEiE_Pomin));
+                }
+            }));
+        }
+        [Fact]
         public void DodajNowegoEntersAContractorAndMakesItTheCardsContractorOrCarrier()
         {
             NaSesji(sesja =>

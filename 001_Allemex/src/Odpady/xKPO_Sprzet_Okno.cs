@@ -321,9 +321,11 @@ namespace Allemex.Odpady
                 PKWUiU.Text = "95.12.80.0";
                 cmbKodOdpadu.SelectedIndex = 0;
             }
-            // The ZSEiE report skip box is checked for every mode except 1.
-            SprawozdaniaZSEiE_Pomin.Checked = (Formatowanie != 1);
-            Wprowadzajacy_Info.Text = Program.ustawienia.UzytkownikFirma;
+            // A new line's ZSEiE report skip box is checked for every mode except 1; a stored line
+            // keeps its own.
+            SprawozdaniaZSEiE_Pomin.Checked = xModel?.SprawozdaniaZSEiE_Pomin ?? (Formatowanie != 1);
+            // A stored line keeps its introducer text; a new line starts with the user's company.
+            Wprowadzajacy_Info.Text = xModel?.Wprowadzajacy_Info ?? Program.ustawienia.UzytkownikFirma;
             Wprowadzajacy_Info.Visible = (Formatowanie == 2 || Formatowanie == 3);
             Link_Wprowadzajacy_UsunPowiazanie.Visible = (Formatowanie == 2 || Formatowanie == 3);
             // Wykryj_KEO reads Formatowanie, so it must run before the reset to 0; handlers that
