@@ -639,21 +639,6 @@ namespace Allemex.Tests
                     Field<BarEditItem>(okno, "DataDo").EditValue = new DateTime(2024, 4, 3);
                     Field<BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
                     Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(okno, "WidokListy").RowCount);
-                }
-            });
-        }
-
-        [Fact]
-        public void PdsWasteReportRefreshGivesTheGridTheCollectionItLoaded()
-        {
-            OnSta(() =>
-            {
-                using (var okno = new Allemex.Odpady.Raporty.Raport_PDS_Odpady())
-                {
-                    okno.Show();
-                    Field<BarEditItem>(okno, "DataOd").EditValue = new DateTime(2024, 2, 15);
-                    Field<BarEditItem>(okno, "DataDo").EditValue = new DateTime(2024, 4, 3);
-                    Field<BarButtonItem>(okno, "Przycisk_Odswiez").PerformClick();
                     Assert.IsAssignableFrom<System.Collections.ICollection>(Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource);
                 }
             });
