@@ -17,6 +17,7 @@ namespace Allemex.Tests
         {
             Form shown = null;
             bool closed = false;
+            string komunikat = null;
             Exception error = null;
             var thread = new Thread(() =>
             {
@@ -27,7 +28,28 @@ namespace Allemex.Tests
                     if (shown == null || !shown.Visible) return;
                     Application.Idle -= idle;
                     shown.FormClosed += (o, a) => closed = true;
-                    shown.Close();
+                    // A handler's error: the program's handler shows its message, and the window goes on.
+                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
+                    bool rzucony = false;
+                    zegar.Tick += (o, a) =>
+                    {
+                        var skrzynka = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                        if (skrzynka != null) { komunikat = skrzynka.Text; skrzynka.Close(); return; }
+                        if (!rzucony)
+                        {
+                            // A paint handler of the window's first panel fails once.
+                            rzucony = true;
+                            var pole = shown.Controls.Cast<Control>().First(c => c.Visible);
+                            PaintEventHandler rysuj = null;
+                            rysuj = (p, r) => { pole.Paint -= rysuj; throw new InvalidOperationException("Błąd obsługi"); };
+                            pole.Paint += rysuj;
+                            pole.Invalidate();
+                            return;
+                        }
+                        zegar.Dispose();
+                        shown.Close();
+                    };
+                    zegar.Start();
                 };
                 Application.Idle += idle;
                 try
@@ -47,6 +69,7 @@ namespace Allemex.Tests
             Assert.Null(error);
             Assert.NotNull(shown);
             Assert.True(closed);
+            Assert.Equal("Błąd", komunikat);
             Assert.NotNull(Allemex.Dodatki.Moduly.Zglaszajacy);
             Assert.Contains("%KODKRESKOWY%", Allemex.Dodatki.Moduly.SzablonAukcji_Zmienne);
         }
