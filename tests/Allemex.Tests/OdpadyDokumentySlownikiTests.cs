@@ -306,6 +306,29 @@ namespace Allemex.Tests
         }
 
         [Fact]
+        public void PztNumberingThatFailsToCommitLetsTheNextNumberingTakeTheLock()
+        {
+            NaSesji(sesja =>
+            {
+                var seria = new PZT_SeriaNumeracji(sesja) { Nazwa = "Zakupy", Seria = "P", KolejnyNumer = 7 };
+                var pzt = new PZT(sesja) { Seria = seria };
+                seria.Save();
+                pzt.Save();
+
+                // Another user changes the same document meanwhile: its commit fails on optimistic locking.
+                var inna = new Session(sesja.DataLayer);
+                var tenSam = inna.GetObjectByKey<PZT>(pzt.Id);
+                tenSam.NumerLokalny = "L1";
+                tenSam.Save();
+                Assert.Throws<DevExpress.Xpo.DB.Exceptions.LockingException>(() => PZT_SeriaNumeracji.GenerujNumer(pzt));
+
+                var blokada = new dbKonfiguracja_Id(sesja) { Id = 1 };
+                Assert.True(blokada.WaitForUnlock(0));
+                blokada.Unlock();
+            });
+        }
+
+        [Fact]
         public void InstallationWindowWritesTheEditedInstallation()
         {
             NaSesji(sesja =>

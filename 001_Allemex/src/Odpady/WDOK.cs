@@ -142,26 +142,33 @@ namespace Allemex.Odpady
              // bound, so the call blocks until the lock is free.
              while (!xKonfId.WaitForUnlock(10000 * a))
                  a++;
-             // Reloads the series by Id after taking the lock so the counter read is not one
-             // cached before another client incremented it.
-             PZT_SeriaNumeracji xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.Seria.Id));
-             // Prefix comes from the document's reference, counter from the reloaded row. Example:
-             // Seria "P", counter 7, in 2024 gives "P7/2024". The counter never resets at the
-             // start of a year.
-             xDokument.Numer = string.Concat(xDokument.Seria.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
-             xSeria.KolejnyNumer++;
+             try
+             {
+                 // Reloads the series by Id after taking the lock so the counter read is not one
+                 // cached before another client incremented it.
+                 PZT_SeriaNumeracji xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracji>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.Seria.Id));
+                 // Prefix comes from the document's reference, counter from the reloaded row. Example:
+                 // Seria "P", counter 7, in 2024 gives "P7/2024". The counter never resets at the
+                 // start of a year.
+                 xDokument.Numer = string.Concat(xDokument.Seria.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
+                 xSeria.KolejnyNumer++;
 
-             // Both objects are saved and committed before unlocking, so the next holder of the
-             // lock sees the incremented counter; unlocking first could give two documents the
-             // same number.
-             xSeria.Save();
-             xDokument.Save();
+                 // Both objects are saved and committed before unlocking, so the next holder of the
+                 // lock sees the incremented counter; unlocking first could give two documents the
+                 // same number.
+                 xSeria.Save();
+                 xDokument.Save();
 
-             // Commits the whole transaction of the document's session, including any other
-             // pending changes made in it.
-             xDokument.Session.CommitTransaction();
-             xKonfId.Reload();
-             xKonfId.Unlock();
+                 // Commits the whole transaction of the document's session, including any other
+                 // pending changes made in it.
+                 xDokument.Session.CommitTransaction();
+                 xKonfId.Reload();
+             }
+             finally
+             {
+                 // A failed save or commit still gives the lock back.
+                 xKonfId.Unlock();
+             }
         }
 		
 		/// <summary>
@@ -451,16 +458,22 @@ namespace Allemex.Odpady
             var a = 1;
             while (!xKonfId.WaitForUnlock(10000*a))
             a++;
-            PZT_SeriaNumeracjiWydan xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracjiWydan>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.SeriaWydan.Id));
-            xDokument.Numer = string.Concat(xDokument.SeriaWydan.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
-            xSeria.KolejnyNumer++;
+            try
+            {
+                PZT_SeriaNumeracjiWydan xSeria = xDokument.Session.FindObject<PZT_SeriaNumeracjiWydan>(DevExpress.Data.Filtering.CriteriaOperator.Parse("Id=?", xDokument.SeriaWydan.Id));
+                xDokument.Numer = string.Concat(xDokument.SeriaWydan.Seria, xSeria.KolejnyNumer.ToString(), "/", DateTime.Now.Year.ToString());
+                xSeria.KolejnyNumer++;
             
-            xSeria.Save();
-            xDokument.Save();
+                xSeria.Save();
+                xDokument.Save();
 
-            xDokument.Session.CommitTransaction();
-            xKonfId.Reload();
-            xKonfId.Unlock();
+                xDokument.Session.CommitTransaction();
+                xKonfId.Reload();
+            }
+            finally
+            {
+                xKonfId.Unlock();
+            }
         }
 
         /// <summary>
