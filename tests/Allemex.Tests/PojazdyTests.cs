@@ -914,6 +914,12 @@ namespace Allemex.Tests
                     var etykieta = Uzytkownik_Nastawy.Instancja.DodrukaKatalogiCzesci_Etykiety.DomyslnyWzor;
                     Assert.Equal("Panda", etykieta.Czesc.Model);
                     Assert.Contains("590001", etykieta.PrintingSystem.Document.GetText());
+                    // The labels of the chosen part: the focused one's alone.
+                    string etykiety = null;
+                    using (KontenerOknoTests.Gdy<DodrukaKatalogiCzesci_Etykiety_Podglad>(podglad => { etykiety = ((DevExpress.XtraReports.UI.XtraReport)Field<DevExpress.XtraPrinting.Preview.DocumentViewer>(podglad, "Podglad").DocumentSource).PrintingSystem.Document.GetText(); podglad.Close(); }))
+                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "MenuDrukujEtykiety_Wybrane").PerformClick();
+                    Assert.Contains("590001", etykiety);
+                    Assert.DoesNotContain("Zderzak", etykiety);
                     Field<DevExpress.XtraEditors.SimpleButton>(okno, "PrzyciskOK").PerformClick();
                     Assert.Equal("Drzwi", okno.xModel.NazwaCzesci);
                     Assert.Equal("Fiat", okno.xModel.Marka);

@@ -197,7 +197,7 @@ namespace Allemex.DemontazPojazdow
 
             int id = ((Allemex.DemontazPojazdow.DefinicjaCzesci)WidokListy.GetRow(WidokListy.FocusedRowHandle)).Id;
 
-            // The part is loaded here, but the labels preview receives a null selection.
+            // The focused part is loaded here and handed to the labels preview as its selection.
             Allemex.DemontazPojazdow.DefinicjaCzesci xCzesc = new Allemex.DemontazPojazdow.DefinicjaCzesci(Slowniki_DataContext.Instancja.UnitOfWork());
 
             xCzesc.Zaladuj(id);
@@ -205,7 +205,7 @@ namespace Allemex.DemontazPojazdow
             DodrukaKatalogiCzesci_Etykiety_Podglad okno = new DodrukaKatalogiCzesci_Etykiety_Podglad();
             try
             {
-                okno.xZaznaczone = null;
+                okno.xZaznaczone = new List<Allemex.DemontazPojazdow.DefinicjaCzesci> { xCzesc };
                 okno.ShowDialog();
             }
             finally
