@@ -1181,6 +1181,13 @@ namespace Allemex.Tests
                     var widok = Field<GridView>(lista, "WidokListy");
                     Assert.Equal(1, widok.DataRowCount);
                     Assert.Equal(2500m, ((ZPO_PojazdyDokument)widok.GetRow(0)).MasaOdpadow);
+                    // The saved document opens again for a change.
+                    widok.FocusedRowHandle = 0;
+                    using (KontenerOknoTests.Gdy<Form>(f => f.DialogResult = DialogResult.OK, "MessageBox"))
+                        Field<DevExpress.XtraBars.BarButtonItem>(lista, "PrzyciskModyfikuj").PerformClick();
+                    var zmiana = Application.OpenForms.Cast<Form>().OfType<ZPO_PojazdyDokument_Okno>().LastOrDefault();
+                    Assert.Same(widok.GetRow(0), zmiana?.Dokument);
+                    zmiana.Close();
                 }
             });
         }
