@@ -81,6 +81,12 @@ namespace Allemex.Tests
             dz.GenerujNumer();
 
             Assert.Null(dz.Numer);
+            // The same with the wide numbering switched on in the program's settings.
+            string ini = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Konfiguracja", "program.ini");
+            Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, @"Dodatki\DemontazPojazdow\PrzyjeciePojazdu_DZ", "DuzeZaswiadczeniePrzyjeciaPojazdu", "1");
+            try { dz.GenerujNumer(); }
+            finally { Allemex.Dodatki.UstawieniaProgramu.Zapisz_Dane(ini, @"Dodatki\DemontazPojazdow\PrzyjeciePojazdu_DZ", "DuzeZaswiadczeniePrzyjeciaPojazdu", "0"); }
+            Assert.Null(dz.Numer);
         }
 
         [Fact]
