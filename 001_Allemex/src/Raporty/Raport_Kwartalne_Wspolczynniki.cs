@@ -753,7 +753,7 @@ namespace Allemex.Raporty
                     }
                     else if (Allemex.Dat.Miesiac(gmina.Miesiac) == Allemex.Dat.Miesiac(DataOd.AddMonths(2)))
                     {
-                        Rap.KW_4_BIO = Pobierz_M_SR_Kod("20 02 01");
+                        Rap.KW_4_BIO = Pobierz_U_S("20 02 01");
                         Rap.KW_4_REC = Pobierz_M_SR_Kod("15 01 01") + Pobierz_U_S("15 01 01") + (Pobierz_M_SR_Kod("15 01 02") + Pobierz_U_S("15 01 02") + (Pobierz_M_SR_Kod("15 01 05") + Pobierz_U_S("15 01 05")) + Pobierz_M_SR_Kod("15 01 07") + Pobierz_U_S("15 01 07") + Pobierz_M_SR_Kod("15 01 04") + Pobierz_U_S("15 01 04") + Pobierz_M_SR_Kod("15 01 09") + Pobierz_U_S("15 01 09"));
                         Rap.KW_4_BUD = Pobierz_U_S("17 01 01");
                     }
