@@ -933,9 +933,9 @@ namespace Allemex.Tests
                 var magazyn = new Allemex.Odpady.Magazyn(uow) { NazwaMagazynu = "Plac", Strefa = "B2" };
                 var grupa = new Allemex.Odpady.ZSEiE.TypSprzetu_GrupaSprzetu(uow) { NrGrupy = 1, NazwaPelna = "Sprzęt chłodniczy" };
                 var sposob = new Allemex.Odpady.ZSEiE.TypSprzetu_GrupaSprzetu_SposobTraktowania(uow) { NrRodzaju = "1.1", Odpad_Symbol = "20 01 23*" };
-                foreach (var (dzien, aktywny) in new[] { (20, true), (5, false) })
+                foreach (var (dzien, aktywny) in new[] { (20, true), (5, false), (31, true) })
                 {
-                    var pps = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, dzien), Kontrahent = sklep, Towar = towar, Magazyn = magazyn, Aktywny = aktywny };
+                    var pps = new Allemex.Odpady.ZSEiE.PPS_3(uow) { DataWystawienia = new DateTime(2026, 3, dzien, 14, 30, 0), Kontrahent = sklep, Towar = towar, Magazyn = magazyn, Aktywny = aktywny };
                     new Allemex.Odpady.ZSEiE.PPS_3_Odpad(uow) { Dokument = pps, Magazyn = magazyn, Ilosc = 75m, TypSprzetu_GrupaSprzetu = grupa, TypSprzetu_GrupaSprzetu_SposobTraktowania = sposob };
                 }
             }, () =>
@@ -943,7 +943,9 @@ namespace Allemex.Tests
                 using (var okno = new Raport_ProgramLojalnosciowy())
                 {
                     OdswiezMarzec(okno);
-                    var wiersz = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<Allemex.Dodatki.PozycjaRaportu>().Single();
+                    var wiersze = ((System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").DataSource).Cast<Allemex.Dodatki.PozycjaRaportu>().ToList();
+                    Assert.Equal(new[] { 20, 31 }, wiersze.Select(w => w.NumerDnia));
+                    var wiersz = wiersze[0];
                     Assert.Equal("Lodówka", wiersz.Nazwa);
                     Assert.Equal("Opole", wiersz.Miasto);
                     Assert.Equal("1", wiersz.NrGrupy);

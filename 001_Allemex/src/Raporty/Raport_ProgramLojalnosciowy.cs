@@ -58,12 +58,13 @@ namespace Allemex.Raporty
 			// Pobierz listę przekazań.
 			UnitOfWork UnitOfWork = new UnitOfWork();
 
-			// BetweenOperator includes both ends, but the bounds are cut to midnight, so a Data on
-			// the end day with a time after 00:00 is left out.
+			// The period runs from midnight of the start day up to, not including, midnight after
+			// the end day, so a document of the end day counts whatever its time.
 			XPCollection<Allemex.Odpady.ZSEiE.PPS_3> _PPS_3 = new XPCollection<Allemex.Odpady.ZSEiE.PPS_3>(
 				UnitOfWork, CriteriaOperator.And(
 				new BinaryOperator("Aktywny", true), 
-				new BetweenOperator("DataWystawienia", Data_Poczatek.Date, Data_Koniec.Date)));
+				new BinaryOperator("DataWystawienia", Data_Poczatek.Date, BinaryOperatorType.GreaterOrEqual),
+				new BinaryOperator("DataWystawienia", Data_Koniec.Date.AddDays(1), BinaryOperatorType.Less)));
 			_PPS_3.Sorting.Add(new SortProperty("DataWystawienia", DevExpress.Xpo.DB.SortingDirection.Ascending));
 			_PPS_3.Load();
 
