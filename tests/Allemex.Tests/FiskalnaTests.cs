@@ -54,5 +54,18 @@ namespace Allemex.Tests
             Assert.Equal("5260250274", wczytany.NIP);
             Assert.Equal("4321", wczytany.NrKarty);
         }
+
+        [Fact]
+        public void NovitusPrinterThatCannotOpenItsPortSaysSoInsteadOfConnecting()
+        {
+            var przed = Allemex.Dodatki.KonfiguracjaUstawien.KasaFiskalna_PortCOM;
+            try
+            {
+                Allemex.Dodatki.KonfiguracjaUstawien.KasaFiskalna_PortCOM = "/dev/brak-drukarki-fiskalnej";
+                var blad = Assert.ThrowsAny<System.Exception>(() => DrukarkaFiskalna_NOVITUS.Polacz());
+                Assert.Contains("/dev/brak-drukarki-fiskalnej", blad.Message);
+            }
+            finally { Allemex.Dodatki.KonfiguracjaUstawien.KasaFiskalna_PortCOM = przed; }
+        }
     }
 }

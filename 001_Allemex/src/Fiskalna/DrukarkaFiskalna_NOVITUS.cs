@@ -135,8 +135,8 @@ namespace Allemex.Fiskalna
         //---------------------------------------------------------------------------------------
         public static void Polacz()
         {
-            // Any failure to open is swallowed and leaves the port closed; K74 is sent only after
-            // a successful Open.
+            // A failure to open is thrown on with the port's name, so no print call waits on a
+            // closed port; K74 is sent only after a successful Open.
             try
             {
                 Port.BaudRate = 115200;
@@ -147,9 +147,9 @@ namespace Allemex.Fiskalna
                 Port.Open();
                 Drukuj("K74"); // zerowanie licznika nadpłaty
             }
-            catch(Exception)
+            catch(Exception e)
             {
-                return;
+                throw new Exception("Nie udało się otworzyć portu " + Port.PortName + Environment.NewLine + "Błąd: " + e.Message);
             }
         }
 
