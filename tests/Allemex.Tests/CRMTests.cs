@@ -46,5 +46,28 @@ namespace Allemex.Tests
                 Assert.Equal("Złomex", zapisana.Kontrahent.Nazwa);
             });
         }
+
+        [Fact]
+        public void ActivityListRefreshWithAClearedDateSaysSoAndKeepsTheList()
+        {
+            NaSesji(sesja =>
+            {
+                new Czynnosc(sesja) { Temat = "Odbiór kontenera", DataWykonania = new DateTime(2026, 3, 2) }.Save();
+                OnSta(() =>
+                {
+                    using (var lista = new Czynnosci_Lista())
+                    {
+                        lista.Show();
+                        Application.DoEvents();
+                        Field<DevExpress.XtraBars.BarEditItem>(lista, "DataOd").EditValue = null;
+                        string komunikat = null;
+                        using (KpoOknoTests.ZamykajKomunikaty(t => komunikat = t))
+                            KontrahenciFakturyKasaOknaTests.Obsluz(lista, "Przycisk_Odswiez_ItemClick");
+                        Assert.Equal("Nie określono interwału dat!", komunikat);
+                        Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "WidokListy_Czynnosci").DataRowCount);
+                    }
+                });
+            });
+        }
     }
 }

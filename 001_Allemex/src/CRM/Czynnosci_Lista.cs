@@ -51,9 +51,15 @@ namespace Allemex.CRM
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Przycisk_Odswiez_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Both date fields must hold a value, or the casts throw. The end date is pushed to
-            // 23:59:59 so its whole day is included; a midnight end date becomes 23:59:59 of that
-            // same day.
+            // Both date fields must hold a value; with one cleared a message says so and the list
+            // stays as it was.
+            // The end date is pushed to 23:59:59 so its whole day is included; a midnight end date
+            // becomes 23:59:59 of that same day.
+            if (!(this.DataOd.EditValue is DateTime) || !(this.DataDo.EditValue is DateTime))
+            {
+                MessageBox.Show("Nie określono interwału dat!");
+                return;
+            }
             this.Dane_Czynnosci.Filter = new BinaryOperator("DataWykonania", (DateTime) this.DataOd.EditValue, BinaryOperatorType.GreaterOrEqual) & new BinaryOperator("DataWykonania", ((DateTime) this.DataDo.EditValue).AddHours(23.0).AddMinutes(59.0).AddSeconds(59.0), BinaryOperatorType.LessOrEqual);
             // Groups are expanded again after filtering, since rows are grouped by date.
             this.WidokListy_Czynnosci.ExpandAllGroups();
