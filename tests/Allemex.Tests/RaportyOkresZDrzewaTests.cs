@@ -204,41 +204,39 @@ namespace Allemex.Tests
         [Fact]
         public void QuarterlyCoefficientsListTheCommuneWithTheRecoveredMassOfItsRegisterCards()
         {
-            OnSta(() =>
-            {
-                var przed = DevExpress.Xpo.XpoDefault.DataLayer;
-                var aktywny = Allemex.Programy.Srodowisko.KontrahentAktywny;
-                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(
-                    DevExpress.Xpo.DB.MSSqlConnectionProvider.GetConnectionString("srv-" + Guid.NewGuid().ToString("N"), "Allemex"),
-                    DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
-                try
+            Kwartalne(new DateTime(2026, 1, 1), sesja =>
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/1" }, KodOdpadu = "150101", RodzajOdpadu = "Opakowania z papieru", Proces = "R3", MasaOdpadow = 2000,
+                    Data = new DateTime(2026, 1, 10), Miejsce_Gmina = "Testowo", Instalacja_NazwaPelna = "Sortownia" },
+                widok =>
                 {
-                    var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
-                    var gmina = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Urząd Gminy Testowo", Gmina = "Testowo", NIP = "1112223344" };
-                    new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Testowo", GminaKrajowy = "0201011" };
-                    var karta = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/1" };
-                    new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = karta, KodOdpadu = "150101", RodzajOdpadu = "Opakowania z papieru", Proces = "R3", MasaOdpadow = 2000,
-                        Data = new DateTime(2026, 1, 10), Miejsce_Gmina = "Testowo", Instalacja_NazwaPelna = "Sortownia" };
-                    sesja.CommitChanges();
-                    Allemex.Programy.Srodowisko.KontrahentAktywny = gmina;
-                    using (var okno = new Raport_Kwartalne_Wspolczynniki())
-                    {
-                        okno.Show();
-                        okno.DataOd = new DateTime(2026, 1, 1);
-                        okno.DataDo = new DateTime(2026, 3, 31);
-                        Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
-                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
-                        Assert.Equal(1, widok.RowCount);
-                        Assert.Equal("Testowo", widok.GetRowCellValue(0, "Gmina"));
-                        Assert.Equal(2m, widok.GetRowCellValue(0, "KW_1_REC"));
-                    }
-                }
-                finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; Allemex.Programy.Srodowisko.KontrahentAktywny = aktywny; }
-            });
+                    Assert.Equal(1, widok.RowCount);
+                    Assert.Equal("Testowo", widok.GetRowCellValue(0, "Gmina"));
+                    Assert.Equal(2m, widok.GetRowCellValue(0, "KW_1_REC"));
+                });
         }
 
         [Fact]
         public void QuarterlyCoefficientsTakeTheAnnualReportsBioMassInEveryQuarterForACommuneTwoMonthsAfterTheStart()
+        {
+            // The commune's month (January) is the third of the period.
+            Kwartalne(new DateTime(2025, 11, 1), sesja =>
+            {
+                new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Sąsiedzko", GminaKrajowy = "0201022" };
+                new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/1" }, KodOdpadu = "200201", RodzajOdpadu = "Odpady ulegające biodegradacji", Proces = "R3", MasaOdpadow = 3000,
+                    Data = new DateTime(2025, 11, 10), Miejsce_Gmina = "Testowo", Instalacja_NazwaPelna = "Kompostownia" };
+                var wiersz = new Allemex.Rejestry_odpadow.xOdpady_SprawozdaniaRoczneSzczegolowe(sesja) { KOD_GMINY = "0201022", Miesiac = new DateTime(2024, 12, 31),
+                    Sprawozdanie = new Allemex.Rejestry_odpadow.xOdpady_SprawozdaniaRoczne(sesja) { Miesiac = Allemex.Dat.Ostatni1904 } };
+                new Allemex.Rejestry_odpadow.xOdpady_Pozostaloscdos2001(sesja) { Szczegoly = wiersz, UN_0200400 = 5 };
+            }, widok =>
+            {
+                Assert.Equal(3m, widok.GetRowCellValue(0, "KW_1_BIO"));
+                Assert.Equal(5m, widok.GetRowCellValue(0, "KW_3_BIO"));
+                Assert.Equal(5m, widok.GetRowCellValue(0, "KW_4_BIO"));
+            });
+        }
+
+        // The quarterly coefficients of the active commune "Testowo" over the three months from Od, on a store of their own.
+        static void Kwartalne(DateTime Od, Action<DevExpress.Xpo.UnitOfWork> dane, Action<DevExpress.XtraGrid.Views.Grid.GridView> sprawdz)
         {
             OnSta(() =>
             {
@@ -252,25 +250,16 @@ namespace Allemex.Tests
                     var sesja = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.DataLayer);
                     var gmina = new Allemex.Kontrahenci.xKontrahent(sesja) { Nazwa = "Urząd Gminy Testowo", Gmina = "Testowo", NIP = "1112223344" };
                     new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Testowo", GminaKrajowy = "0201011" };
-                    new Allemex.Dodatki.Slowniki.Gmina(sesja) { Nazwa = "Sąsiedzko", GminaKrajowy = "0201022" };
-                    new Allemex.Odpady.xKPO_Odpady(sesja) { KEO = new Allemex.Odpady.xKEO(sesja) { Numer = "KEO/1" }, KodOdpadu = "200201", RodzajOdpadu = "Odpady ulegające biodegradacji", Proces = "R3", MasaOdpadow = 3000,
-                        Data = new DateTime(2025, 11, 10), Miejsce_Gmina = "Testowo", Instalacja_NazwaPelna = "Kompostownia" };
-                    var wiersz = new Allemex.Rejestry_odpadow.xOdpady_SprawozdaniaRoczneSzczegolowe(sesja) { KOD_GMINY = "0201022", Miesiac = new DateTime(2024, 12, 31),
-                        Sprawozdanie = new Allemex.Rejestry_odpadow.xOdpady_SprawozdaniaRoczne(sesja) { Miesiac = Allemex.Dat.Ostatni1904 } };
-                    new Allemex.Rejestry_odpadow.xOdpady_Pozostaloscdos2001(sesja) { Szczegoly = wiersz, UN_0200400 = 5 };
+                    dane(sesja);
                     sesja.CommitChanges();
                     Allemex.Programy.Srodowisko.KontrahentAktywny = gmina;
                     using (var okno = new Raport_Kwartalne_Wspolczynniki())
                     {
                         okno.Show();
-                        // The commune's month (January) is the third of the period.
-                        okno.DataOd = new DateTime(2025, 11, 1);
-                        okno.DataDo = new DateTime(2026, 1, 31);
+                        okno.DataOd = Od;
+                        okno.DataDo = Od.AddMonths(3).AddDays(-1);
                         Field<DevExpress.XtraBars.BarButtonItem>(okno, "PrzyciskOdswiez").PerformClick();
-                        var widok = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView;
-                        Assert.Equal(3m, widok.GetRowCellValue(0, "KW_1_BIO"));
-                        Assert.Equal(5m, widok.GetRowCellValue(0, "KW_3_BIO"));
-                        Assert.Equal(5m, widok.GetRowCellValue(0, "KW_4_BIO"));
+                        sprawdz((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(okno, "Lista").MainView);
                     }
                 }
                 finally { DevExpress.Xpo.XpoDefault.DataLayer = przed; Allemex.Programy.Srodowisko.KontrahentAktywny = aktywny; }
