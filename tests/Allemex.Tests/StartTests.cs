@@ -28,28 +28,31 @@ namespace Allemex.Tests
                     if (shown == null || !shown.Visible) return;
                     Application.Idle -= idle;
                     shown.FormClosed += (o, a) => closed = true;
-                    // A handler's error: the program's handler shows its message, and the window goes on.
-                    var zegar = new System.Windows.Forms.Timer { Interval = 100 };
-                    bool rzucony = false;
-                    zegar.Tick += (o, a) =>
+                    // A handler's error: the program's handler shows its message, and the window goes on (closed
+                    // after the box, or after two seconds without one).
+                    var zamykaj = new System.Windows.Forms.Timer { Interval = 100 };
+                    int tiki = 0;
+                    zamykaj.Tick += (o, a) =>
                     {
                         var skrzynka = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                         if (skrzynka != null) { komunikat = skrzynka.Text; skrzynka.Close(); return; }
-                        if (!rzucony)
-                        {
-                            // A paint handler of the window's first panel fails once.
-                            rzucony = true;
-                            var pole = shown.Controls.Cast<Control>().First(c => c.Visible);
-                            PaintEventHandler rysuj = null;
-                            rysuj = (p, r) => { pole.Paint -= rysuj; throw new InvalidOperationException("Błąd obsługi"); };
-                            pole.Paint += rysuj;
-                            pole.Invalidate();
-                            return;
-                        }
-                        zegar.Dispose();
+                        if (komunikat == null && ++tiki < 20) return;
+                        zamykaj.Dispose();
                         shown.Close();
                     };
-                    zegar.Start();
+                    zamykaj.Start();
+                    var przesun = new System.Windows.Forms.Timer { Interval = 100 };
+                    przesun.Tick += (o, a) =>
+                    {
+                        // A move handler of the window's first panel fails once.
+                        przesun.Dispose();
+                        var pole = shown.Controls.Cast<Control>().First(c => c.Visible);
+                        EventHandler ruch = null;
+                        ruch = (p, r) => { pole.Move -= ruch; throw new InvalidOperationException("Błąd obsługi"); };
+                        pole.Move += ruch;
+                        pole.Left += 1;
+                    };
+                    przesun.Start();
                 };
                 Application.Idle += idle;
                 try
