@@ -28,31 +28,15 @@ namespace Allemex.Tests
                     if (shown == null || !shown.Visible) return;
                     Application.Idle -= idle;
                     shown.FormClosed += (o, a) => closed = true;
-                    // A handler's error: the program's handler shows its message, and the window goes on (closed
-                    // after the box, or after two seconds without one).
-                    var zamykaj = new System.Windows.Forms.Timer { Interval = 100 };
-                    int tiki = 0;
-                    zamykaj.Tick += (o, a) =>
-                    {
-                        var skrzynka = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                        if (skrzynka != null) { komunikat = skrzynka.Text; skrzynka.Close(); return; }
-                        if (komunikat == null && ++tiki < 20) return;
-                        zamykaj.Dispose();
-                        shown.Close();
-                    };
-                    zamykaj.Start();
-                    var przesun = new System.Windows.Forms.Timer { Interval = 100 };
-                    przesun.Tick += (o, a) =>
-                    {
-                        // A move handler of the window's first panel fails once.
-                        przesun.Dispose();
-                        var pole = shown.Controls.Cast<Control>().First(c => c.Visible);
-                        EventHandler ruch = null;
-                        ruch = (p, r) => { pole.Move -= ruch; throw new InvalidOperationException("Błąd obsługi"); };
-                        pole.Move += ruch;
+                    // A handler's error: a move handler of the window's first panel fails once; the program's
+                    // handler shows its message, and the window goes on.
+                    var pole = shown.Controls.Cast<Control>().First(c => c.Visible);
+                    EventHandler ruch = null;
+                    ruch = (p, r) => { pole.Move -= ruch; throw new InvalidOperationException("Błąd obsługi"); };
+                    pole.Move += ruch;
+                    using (KpoOknoTests.ZamykajKomunikaty(t => komunikat = t))
                         pole.Left += 1;
-                    };
-                    przesun.Start();
+                    shown.Close();
                 };
                 Application.Idle += idle;
                 try
@@ -72,7 +56,7 @@ namespace Allemex.Tests
             Assert.Null(error);
             Assert.NotNull(shown);
             Assert.True(closed);
-            Assert.Equal("Błąd", komunikat);
+            Assert.Equal("Błąd obsługi", komunikat);
             Assert.NotNull(Allemex.Dodatki.Moduly.Zglaszajacy);
             Assert.Contains("%KODKRESKOWY%", Allemex.Dodatki.Moduly.SzablonAukcji_Zmienne);
         }
